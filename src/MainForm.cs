@@ -35,20 +35,10 @@ BriteVia {
     private System.Windows.Forms.Button Loadbutton;
     public System.Windows.Forms.Button Derivedbutton;
     public System.Windows.Forms.Button HigtSpedbutton;
-    private System.Windows.Forms.TextBox cboAddress;
-    private ToolStripMenuItem 英文ToolStripMenuItem;
-    private ToolStripMenuItem 中文ToolStripMenuItem;
     public System.Windows.Forms.TextBox textBoxDr;
     public System.Windows.Forms.Timer tmrMain;
     public System.Windows.Forms.Timer timer1;
 
-    [DllImport("user32.dll", CharSet = CharSet.Auto)]
-    static
-    extern nint FindWindow(string lpClassName, string lpWindowName);
-    [DllImport("user32.dll", CharSet = CharSet.Auto)]
-    public
-    static extern int PostMessage(nint hWnd, int msg, nint wParam,
-      nint lParam);
     /// <summary>
     /// This shows the export wait prompt while Derivedbutton is disabled. Once the button is
     /// enabled again, the prompt is closed.

@@ -18,7 +18,6 @@ namespace BriteVia
         /// Every register write in these handlers is skipped unless this is exactly 1. It starts at
         /// 0, so nothing is written until other code sets it.
         /// </summary>
-        public int ZYcon = 0;
 
         private TextBox textBox397;
         private ComboBox comboBox219;
@@ -50,14 +49,11 @@ namespace BriteVia
         /// here, parsed with int.Parse. Empty or non-numeric text throws FormatException before any
         /// write.
         /// </summary>
-        private TextBox cboAddress;
         /// <summary>
         /// The disabled menu item marks the active language: Chinese when 中文ToolStripMenuItem is
         /// disabled, English when 英文ToolStripMenuItem is. If both are enabled, no handler here
         /// writes anything.
         /// </summary>
-        private ToolStripMenuItem 英文ToolStripMenuItem;
-        private ToolStripMenuItem 中文ToolStripMenuItem;
         private static ThreadStart workerThreadStart;
 
         /// <summary>

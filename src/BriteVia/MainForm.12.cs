@@ -8,7 +8,6 @@ namespace BriteVia
 {
     public partial class MainForm : Form, IMessageFilter
     {
-        public int ZYcon;
         public static string locremstate;
         private ZGraph zGraph1;
         private Label label643;
@@ -27,17 +26,11 @@ namespace BriteVia
         private Label label235;
         private Label label5131;
         private Label label5130;
-        private TextBox cboAddress;
-        private ToolStripMenuItem 英文ToolStripMenuItem;
-        private ToolStripMenuItem 中文ToolStripMenuItem;
         private ToolStripStatusLabel toolStripStatusLabel9;
-        public Button HigtSpedbutton;
         private Button 暂停button;
         private Button 启动button;
         private Timer timer2;
         public TabControl tabControl1;
-        public Timer tmrMain;
-        public Timer timer1;
 
         #region 参数选择
         private void comboBox269_SelectedIndexChanged(object sender, EventArgs e)

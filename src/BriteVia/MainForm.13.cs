@@ -14,20 +14,10 @@ namespace BriteVia
 
     {
         public static MainForm form;
-        private TabControl tabControl2;
         private DataGridView dataGridView1;
-        public Button Derivedbutton;
-        private TextBox cboAddress;
-        private ToolStripMenuItem 英文ToolStripMenuItem;
         public ToolStripMenuItem toolStripMenuItem1;
-        private ToolStripMenuItem 中文ToolStripMenuItem;
-        public Button HigtSpedbutton;
-        public TextBox textBoxDr;
         public TabControl tabControl3;
         public TextBox textBoxOnline;
-        public TabControl tabControl1;
-        public System.Windows.Forms.Timer tmrMain;
-        public System.Windows.Forms.Timer timer1;
 
         public TextBox ComptextBox;
 

@@ -15,12 +15,8 @@ namespace BriteVia
     {
         #region form
 
-        public static MainForm form;
 
         private TreeView treeView1;
-        private ToolStripMenuItem 英文ToolStripMenuItem;
-        private ToolStripMenuItem 中文ToolStripMenuItem;
-        public TextBox ComptextBox;
 
         /// <summary>
         /// Language resources are loaded only for a form whose Name is "nortedor". Any other form
@@ -384,13 +380,6 @@ namespace BriteVia
         #endregion
 
         #region Property
-
-        /// <summary>
-        /// Maps a window handle to the id of the process that owns it. DoExport uses this to find
-        /// the Excel process it started.
-        /// </summary>
-        [DllImport("user32.dll", EntryPoint = "GetWindowThreadProcessId", CharSet = CharSet.Auto)]
-        public static extern int GetWindowThreadProcessId(IntPtr hwnd1, out int ID);
 
         public static int ShowWindowFlag;
 

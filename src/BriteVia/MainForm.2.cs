@@ -80,16 +80,10 @@ namespace BriteVia
         private ComboBox cboPort;
         private Button btnStopCom;
         private Button btnStartComm;
-        private TextBox cboAddress;
         private ComboBox comboBoxBaudRate;
         private ComboBox comboBoxDataBits;
         private ComboBox comboBoxStopBits;
         private ComboBox comboBoxParity;
-        public System.Windows.Forms.Timer tmrMain;
-        public System.Windows.Forms.Timer timer1;
-        public Button HigtSpedbutton;
-        private ToolStripMenuItem 英文ToolStripMenuItem;
         private Button StopHitspdbutton;
-        private ToolStripMenuItem 中文ToolStripMenuItem;
     }
 }

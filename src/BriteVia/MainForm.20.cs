@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZGraph;
 using Microsoft.Office.Interop.Excel;
 
 namespace BriteVia
@@ -11,20 +10,15 @@ namespace BriteVia
         /// This is a text box despite its prefix. Its text is parsed as the Modbus slave address on
         /// every write.
         /// </summary>
-        private System.Windows.Forms.TextBox cboAddress;
 
         /// <summary>
         /// Holds the register address that the most recent P.00.00.00 choice is aimed at. It is set
         /// only in the dialog branches.
         /// </summary>
-        public long StartAddr;
         /// <summary>
         /// Writes go out only when this equals 1 after SEND() has run.
         /// </summary>
-        public int ZYcon;
 
-        private System.Windows.Forms.ToolStripMenuItem 英文ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         private System.Windows.Forms.ComboBox comboBox283;
         private System.Windows.Forms.TextBox textBox254;
         private System.Windows.Forms.TextBox textBox462;

@@ -12,7 +12,6 @@ namespace BriteVia
         /// combos assigns it, so it keeps the register of the last combo where that item was
         /// picked.
         /// </summary>
-        public long StartAddr = 0;
         private TextBox textBox113;
         private TextBox textBox114;
         private TextBox textBox115;
@@ -35,17 +34,12 @@ namespace BriteVia
         private ComboBox comboBox42;
         private ComboBox comboBox43;
         private ComboBox comboBox45;
-        private TextBox cboAddress;
-        private System.Windows.Forms.ToolStripMenuItem 英文ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         /// <summary>
         /// Every handler calls SEND() first and then reads this field. Registers are written only
         /// when it equals 1 after that call, so SEND() must stay ahead of the check.
         /// </summary>
-        public int ZYcon = 0;
 
         //通信类ComModubs的调用
-        ComModbus mComModbus;
 
         //---------------------------------------DI01
         private void textBox133_Click(object sender, EventArgs e)

@@ -10,16 +10,12 @@ namespace BriteVia
 {
     public partial class MainForm : System.Windows.Forms.Form, IMessageFilter
     {
-        private ComModbus mComModbus;
         //thread
-        private static ThreadStart workerThreadStart;
 
         /// <summary>
         /// StartAddr holds the register that the most recently opened picker applies to. Opening
         /// another picker overwrites it.
         /// </summary>
-        public long StartAddr;
-        public int ZYcon;
 
         private System.Windows.Forms.ComboBox comboBox59;
         private System.Windows.Forms.TextBox textBox146;
@@ -46,9 +42,6 @@ namespace BriteVia
         private System.Windows.Forms.ComboBox comboBox79;
         private System.Windows.Forms.ComboBox comboBox80;
         private System.Windows.Forms.ComboBox comboBox81;
-        private System.Windows.Forms.TextBox cboAddress;
-        private System.Windows.Forms.ToolStripMenuItem 英文ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
 
         /// <summary>
         /// Every selection handler follows the same order: SEND() runs first, then ZYcon is

@@ -7,17 +7,14 @@ namespace BriteVia
 {
     public partial class MainForm : Form, IMessageFilter
     {
-        private static ThreadStart workerThreadStart;
 
         /// <summary>
         /// This is the register recorded by the most recent P.00.00.00 or P.00.00 selection. Each
         /// picker handler overwrites it.
         /// </summary>
-        public long StartAddr;
         /// <summary>
         /// Register writes go out only when this is 1 after SEND returns.
         /// </summary>
-        public Int32 ZYcon;
 
         private System.Windows.Forms.ComboBox comboBox164;
         private System.Windows.Forms.ComboBox comboBox165;
@@ -46,14 +43,11 @@ namespace BriteVia
         /// Every write passes Int32.Parse of this text as its first argument. Empty or non-numeric
         /// text throws FormatException in whichever handler runs.
         /// </summary>
-        private System.Windows.Forms.TextBox cboAddress;
 
         /// <summary>
         /// The disabled item of these two marks the active label language. Handlers with
         /// language-specific labels test them.
         /// </summary>
-        private System.Windows.Forms.ToolStripMenuItem 英文ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
 
         /// <summary>
         /// Writes the operator of the first logic block to 8750.

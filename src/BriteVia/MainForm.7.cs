@@ -12,12 +12,10 @@ namespace BriteVia
         /// Register number that the Form2 source-picker dialog refers to. Each "P.00.00" choice
         /// sets it to the register of the combo box that opened the dialog.
         /// </summary>
-        public long StartAddr;
         /// <summary>
         /// The handlers write to the controller only when this equals 1 after SEND() has run. Any
         /// other value makes every handler here send nothing.
         /// </summary>
-        public int ZYcon = 0;
 
         private TextBox textBox295;
 
@@ -59,18 +57,14 @@ namespace BriteVia
         /// Holds the Modbus slave address as text. Every write parses it with Convert.ToInt32, so a
         /// blank or non-numeric entry throws before anything is sent.
         /// </summary>
-        private TextBox cboAddress;
 
 
         /// <summary>
         /// Together with 中文ToolStripMenuItem, the Enabled state of these items selects the active
         /// display language. A disabled item marks its language as the one in use.
         /// </summary>
-        private ToolStripMenuItem 英文ToolStripMenuItem;
-        private ToolStripMenuItem 中文ToolStripMenuItem;
 
 
-        private static ThreadStart workerThreadStart;
 
         /// <summary>
         /// Source selector for register 8969. "P.00.00" opens Form2 to pick a parameter, and the

@@ -6,7 +6,6 @@ namespace BriteVia
 {
 public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.IMessageFilter
 {
-		public long StartAddr;
 		public int ZYcon;//判断是否启动Modbus，值为1时启动
 		private System.Windows.Forms.TextBox textBox430;
 		private System.Windows.Forms.TextBox textBox433;
@@ -59,12 +58,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		private System.Windows.Forms.TextBox textBox463;
 		private System.Windows.Forms.TextBox textBox464;
 		private System.Windows.Forms.TextBox textBox465;
-		private System.Windows.Forms.TextBox cboAddress;
-		private ComModbus mComModbus;
-		private ToolStripMenuItem 英文ToolStripMenuItem;
-		private ToolStripMenuItem 中文ToolStripMenuItem;
+		internal System.Windows.Forms.TextBox cboAddress;
 
-		static ThreadStart workerThreadStart;
 		
 		private void textBox430_Click(object sender, System.EventArgs e)
 		{

@@ -7,6 +7,7 @@ using System.Data;
 using System.Resources;
 using System.Threading;
 using System.Linq;
+using ComComModbus;
 using Excel = Microsoft.Office.Interop.Excel; //Excel 命名空间
 namespace BriteVia
 {
@@ -20,7 +21,7 @@ namespace BriteVia
         public bool SizeCH = false;
         public  bool IsDataReady = false;
         int rowIndex = 0;
-        ComModbus mComModbus = new ComModbus();
+        internal ComModbus mComModbus = new ComModbus();
         private int igFormWidth = 0;
         private int igFormHeight = 0;
         private float fgWidthScaling = 0;

@@ -1,3 +1,4 @@
+using ComComModbus;
 namespace BriteVia
 {
     partial class 监测Form
