@@ -311,17 +311,16 @@ namespace BriteVia
                 // P63.09 at row 665 is the last code. It sets the minimum value of row required by
                 // the loop above.
                 dataGridView1.Rows[665].Cells[0].Value = "P63.09";
-                // The culture is picked by exact match on the main form's menu text. If the text
-                // is neither "中文" nor "English", the thread culture is left as it is and
-                // ApplyResource is not called, so the grid keeps whatever text it had.
-                if (MainForm.form.toolStripMenuItem1.Text == "中文")
+                // The culture is picked by exact match on the main form's menu text, which reads
+                // "语言/Language" in Chinese and "Language/语言" in English.
+                if (MainForm.form.toolStripMenuItem1.Text == "语言/Language")
                 {
                     // Setting CurrentUICulture on the current thread before ApplyResource makes
                     // the resource lookups inside it resolve for zh-CN.
                     System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo(string.Format("zh-CN"));
                     ApplyResource();
                 }
-                else if (MainForm.form.toolStripMenuItem1.Text == "English")
+                else if (MainForm.form.toolStripMenuItem1.Text == "Language/语言")
                 {
                     // Same as the Chinese branch, but selecting the neutral "en" culture for
                     // resource lookup.

@@ -319,6 +319,8 @@ namespace BriteVia
             {
                 this.WindowState = FormWindowState.Maximized;
             }
+            // 加载完成：ProgressForm 见此关闭。
+            IsDataReady = true;
         }
         private void setTag(Control  cons)
         {

@@ -1,0 +1,21 @@
+using System.Windows.Forms;
+
+namespace BriteVia
+{
+    /// <summary>
+    /// Invalidates <see cref="control"/> from a worker thread (MainForm.InvaliateControl).
+    /// </summary>
+    public class ControlInvalidator
+    {
+        public Control control;
+
+        public void InvaliateControlThread()
+        {
+            // A control may only be touched on its own thread, so the call is posted there.
+            if (control.InvokeRequired)
+                control.BeginInvoke(new MethodInvoker(control.Invalidate));
+            else
+                control.Invalidate();
+        }
+    }
+}
