@@ -25,6 +25,7 @@ public sealed class App : IDisposable
     public DialogResult Answer = DialogResult.OK;
     public string FileName;
     Process drive;
+    readonly HashSet<Form> answered = new HashSet<Form>();
     readonly Thread ui;
     const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
@@ -71,8 +72,10 @@ public sealed class App : IDisposable
             string kind = f.GetType().Name;
             if (kind == "MessageBoxForm")
             {
+                if (!answered.Add(f)) continue;
                 string text = (string)f.GetType().GetField("msgbox_text", All).GetValue(f);
-                f.BeginInvoke((Action)(() => { if (!f.IsDisposed && f.Visible) { lock (Messages) Messages.Add(text); f.DialogResult = Answer; } }));
+                lock (Messages) Messages.Add(text);
+                f.BeginInvoke((Action)(() => f.DialogResult = Answer));
             }
             else if (kind == "DialogForm" && FileName != null)
             {

@@ -33,6 +33,9 @@ public class StartTests
     {
         app.Do(() =>
         {
+            // as Load leaves it at 1920x1080: geometry recorded, the first resize still to come
+            app.Call("setTag", app.Form);
+            typeof(MainForm).GetField("wind", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).SetValue(app.Form, false);
             Button connect = app.Get<Button>("btnStartComm");
             int width = connect.Width;
             app.Form.WindowState = FormWindowState.Normal;

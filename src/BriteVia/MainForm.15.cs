@@ -1720,13 +1720,12 @@ namespace BriteVia
             "Power-factor",
             "Output-power",
             "Temp-slew-rate",
-            "Modulationdepth"});
+            "Modulation-depth"});
 
             waveformselet2.Items.Clear();
             waveformselet2.FormattingEnabled = true;
             // Index 0 here is the "null" entry, which puts every signal one place later than in
-            // waveformselet. The last entry here is "Modulation-depth", while waveformselet ends
-            // with "Modulationdepth".
+            // waveformselet.
             waveformselet2.Items.AddRange(new object[] {
             "null",
             "Motor-speed",

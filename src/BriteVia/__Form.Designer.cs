@@ -251,8 +251,9 @@ namespace BriteVia
                 }
 
             }
-            dt.Rows.Clear();
-            dataGridView2.DataSource = dt;
+            // Unbound rows: under Mono a grid bound to dt falls one row behind dt.Rows.Add and keeps
+            // its rows on dt.Rows.Clear, so timer1_Tick would index past the last row.
+            dataGridView2.Rows.Clear();
 
             foreach (System.Windows.Forms.TreeNode node in treeView2.Nodes)
             {
@@ -263,8 +264,7 @@ namespace BriteVia
                     {
                         rowIndex++;
 
-                        System.Data.DataRow dr = dt.NewRow();
-                        dt.Rows.Add(dr);
+                        dataGridView2.Rows.Add();
                         dataGridView2.Rows[i].Cells[0].Value = node2.Text;
                         i++;
                     }
