@@ -28,7 +28,6 @@ namespace BriteVia
         public static void LoadLanguage(Form form, System.Type formType)
         {
             CultureInfo culture = new CultureInfo(Properties.Settings.Default.DefaultLanguage);
-            Thread.CurrentThread.CurrentUICulture = culture;
             ComponentResourceManager resources = new ComponentResourceManager(formType);
             resources.ApplyResources(form, "$this", culture);
             LoadControls(form, resources, culture);

@@ -196,7 +196,6 @@ namespace BriteVia
         private System.Windows.Forms.Button 确定button;
         private System.Windows.Forms.Timer timer1;
 
-        System.Data.DataTable dt;
        
         private void setParentNodeCheckedState(System.Windows.Forms.TreeNode currNode, bool state)
         {
@@ -251,8 +250,8 @@ namespace BriteVia
                 }
 
             }
-            // Unbound rows: under Mono a grid bound to dt falls one row behind dt.Rows.Add and keeps
-            // its rows on dt.Rows.Clear, so timer1_Tick would index past the last row.
+            // Unbound rows: under Mono a grid bound to a DataTable falls one row behind its Rows.Add
+            // and keeps its rows on Rows.Clear, so timer1_Tick would index past the last row.
             dataGridView2.Rows.Clear();
 
             foreach (System.Windows.Forms.TreeNode node in treeView2.Nodes)
@@ -647,7 +646,6 @@ namespace BriteVia
         private void 监测Form_Load(object sender, System.EventArgs e)
         {
             treeView();
-            dt = new System.Data.DataTable();
             if (MainForm.form.toolStripMenuItem1.Text == "语言/Language")
             {
                 Column1.HeaderText = "参数名称";
