@@ -52,9 +52,14 @@ public class ConnectTests
         app.Call("英文ToolStripMenuItem_Click");
         try
         {
+            // as at a fresh start: no waveform timer, no curve, the first page shown
+            app.Do(() => { app.Get<Timer>("timer2").Enabled = false; app.Curves().Clear(); app.Get<TabControl>("tabControl1").SelectedIndex = 0; });
             app.Connect();
             Assert.Equal(new[] { "Open success ", "RAMP", "CONST.FALSE", "Speed", "Torque" },
                 new[] { "lbCommStatus", "labelStopmode", "labelExt1sel", "labelExt1ctrlmode", "labelExt2ctrlmode" }.Select(Text));
+            // the waveform timer runs and draws the selected channel's curve
+            Assert.True(app.Do(() => app.Get<Timer>("timer2").Enabled));
+            App.Wait(() => app.Do(() => app.Curves().Count > 0 && app.Curves()[0].Points.Count > 0), 20);
             Assert.Equal(groups.Count, List("NEW_Group").Count);
             app.Call("btnStopCom_Click");
             Assert.Equal("Close Port", Text("lbCommStatus"));

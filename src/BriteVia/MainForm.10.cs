@@ -14,10 +14,6 @@ namespace BriteVia
         /// address.
         /// </summary>
         public long StartAddr;
-        /// <summary>
-        /// Every register write in these handlers is skipped unless this is exactly 1. It starts at
-        /// 0, so nothing is written until other code sets it.
-        /// </summary>
 
         private TextBox textBox397;
         private ComboBox comboBox219;
@@ -49,11 +45,13 @@ namespace BriteVia
         /// here, parsed with int.Parse. Empty or non-numeric text throws FormatException before any
         /// write.
         /// </summary>
+        internal TextBox cboAddress;
         /// <summary>
         /// The disabled menu item marks the active language: Chinese when 中文ToolStripMenuItem is
         /// disabled, English when 英文ToolStripMenuItem is. If both are enabled, no handler here
         /// writes anything.
         /// </summary>
+        private ToolStripMenuItem 英文ToolStripMenuItem;
         private static ThreadStart workerThreadStart;
 
         /// <summary>

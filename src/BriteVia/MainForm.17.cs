@@ -8,7 +8,6 @@ namespace BriteVia
 
         public string Ctrmode = null;
         private System.Windows.Forms.Label labelExt1sel;
-        private System.Windows.Forms.ToolStripMenuItem 英文ToolStripMenuItem;
         private System.Windows.Forms.ComboBox comboBox278;
         private System.Windows.Forms.ToolStripMenuItem 中文ToolStripMenuItem;
         private System.Windows.Forms.GroupBox groupBox1;

@@ -6,18 +6,7 @@ namespace BriteVia
 {
     public partial class MainForm : Form, IMessageFilter
     {
-        /// <summary>
-        /// This is a text box despite its prefix. Its text is parsed as the Modbus slave address on
-        /// every write.
-        /// </summary>
 
-        /// <summary>
-        /// Holds the register address that the most recent P.00.00.00 choice is aimed at. It is set
-        /// only in the dialog branches.
-        /// </summary>
-        /// <summary>
-        /// Writes go out only when this equals 1 after SEND() has run.
-        /// </summary>
 
         private System.Windows.Forms.ComboBox comboBox283;
         private System.Windows.Forms.TextBox textBox254;

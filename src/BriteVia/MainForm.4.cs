@@ -7,11 +7,6 @@ namespace BriteVia
 
     public partial class MainForm : Form, IMessageFilter
     {
-        /// <summary>
-        /// Register number for the Form1 popup. Only the P.00.00.00 choice in the signal-source
-        /// combos assigns it, so it keeps the register of the last combo where that item was
-        /// picked.
-        /// </summary>
         private TextBox textBox113;
         private TextBox textBox114;
         private TextBox textBox115;
@@ -38,6 +33,7 @@ namespace BriteVia
         /// Every handler calls SEND() first and then reads this field. Registers are written only
         /// when it equals 1 after that call, so SEND() must stay ahead of the check.
         /// </summary>
+        public int ZYcon = 0;
 
         //通信类ComModubs的调用
 

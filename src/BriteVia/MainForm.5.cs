@@ -12,10 +12,6 @@ namespace BriteVia
     {
         //thread
 
-        /// <summary>
-        /// StartAddr holds the register that the most recently opened picker applies to. Opening
-        /// another picker overwrites it.
-        /// </summary>
 
         private System.Windows.Forms.ComboBox comboBox59;
         private System.Windows.Forms.TextBox textBox146;

@@ -8,13 +8,6 @@ namespace BriteVia
     public partial class MainForm : Form, IMessageFilter
     {
 
-        /// <summary>
-        /// This is the register recorded by the most recent P.00.00.00 or P.00.00 selection. Each
-        /// picker handler overwrites it.
-        /// </summary>
-        /// <summary>
-        /// Register writes go out only when this is 1 after SEND returns.
-        /// </summary>
 
         private System.Windows.Forms.ComboBox comboBox164;
         private System.Windows.Forms.ComboBox comboBox165;
@@ -39,15 +32,7 @@ namespace BriteVia
         private System.Windows.Forms.ComboBox comboBox180;
         private System.Windows.Forms.ComboBox comboBox181;
         private System.Windows.Forms.TextBox textBox321;
-        /// <summary>
-        /// Every write passes Int32.Parse of this text as its first argument. Empty or non-numeric
-        /// text throws FormatException in whichever handler runs.
-        /// </summary>
 
-        /// <summary>
-        /// The disabled item of these two marks the active label language. Handlers with
-        /// language-specific labels test them.
-        /// </summary>
 
         /// <summary>
         /// Writes the operator of the first logic block to 8750.

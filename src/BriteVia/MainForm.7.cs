@@ -8,14 +8,6 @@ namespace BriteVia
 {
     public partial class MainForm:Form,IMessageFilter
     {
-        /// <summary>
-        /// Register number that the Form2 source-picker dialog refers to. Each "P.00.00" choice
-        /// sets it to the register of the combo box that opened the dialog.
-        /// </summary>
-        /// <summary>
-        /// The handlers write to the controller only when this equals 1 after SEND() has run. Any
-        /// other value makes every handler here send nothing.
-        /// </summary>
 
         private TextBox textBox295;
 
@@ -53,16 +45,8 @@ namespace BriteVia
         private ComboBox comboBox186;
         private ComboBox comboBox188;
 
-        /// <summary>
-        /// Holds the Modbus slave address as text. Every write parses it with Convert.ToInt32, so a
-        /// blank or non-numeric entry throws before anything is sent.
-        /// </summary>
 
 
-        /// <summary>
-        /// Together with 中文ToolStripMenuItem, the Enabled state of these items selects the active
-        /// display language. A disabled item marks its language as the one in use.
-        /// </summary>
 
 
 

@@ -12851,7 +12851,6 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 
 		#endregion
 
-		public int ZYcon;//判断是否启动Modbus，值为1时启动
 		private System.Windows.Forms.TextBox textBox430;
 		private System.Windows.Forms.TextBox textBox433;
 		private System.Windows.Forms.TextBox textBox435;
@@ -12903,7 +12902,6 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		private System.Windows.Forms.TextBox textBox463;
 		private System.Windows.Forms.TextBox textBox464;
 		private System.Windows.Forms.TextBox textBox465;
-		internal System.Windows.Forms.TextBox cboAddress;
 
 		
 		private void textBox430_Click(object sender, System.EventArgs e)

@@ -456,8 +456,6 @@ namespace BriteVia
                     IsPolling = true;
                     tmrMain.Enabled = true;
                     timer2.Enabled = true;
-                    // Only the Chinese branch enables timer2 and disables timer1. The English
-                    // branch changes only tmrMain.
                     timer1.Enabled = false;
                     btnStartComm.Enabled = false;
                     lbCommStatus.Text = "串口打开成功 ";
@@ -811,6 +809,8 @@ namespace BriteVia
                     }
                     IsPolling = true;
                     tmrMain.Enabled = true;
+                    timer2.Enabled = true;
+                    timer1.Enabled = false;
                     btnStartComm.Enabled = false;
                     lbCommStatus.Text = "Open success ";
                     lbCommStatus.ForeColor = Color.Green;
