@@ -17,17 +17,20 @@ public class ModbusTests
     }
 
     T On<T>(Func<T> f) => app.Do(f);
+    // the strings are read in the same call on the UI thread, before the next timer tick clears them
+    (int, string, string, string) Ask(Func<int> request) => On(() => (request(), m.strUpData, m.strUpDataDr, m.strUpDataDf));
 
     [Fact]
     public void ReadRepliesKeepTheWholeFrameWithCrcAndTheDataBytes()
     {
-        Assert.True(On(() => m.ReadKeepReg(1, 0x0901, 1)) > 0);
-        Assert.Equal(",01,03,02,00,02,39,85", m.strUpData);
-        Assert.Equal(" 00 02", m.strUpDataDr);
+        var (got, data, dr, _) = Ask(() => m.ReadKeepReg(1, 0x0901, 1));
+        Assert.True(got > 0);
+        Assert.Equal(",01,03,02,00,02,39,85", data);
+        Assert.Equal(" 00 02", dr);
         // 31 registers P01.00..30: 3 x (5 + 2n) characters, register k at fields 4+2k and 5+2k
-        On(() => m.ReadKeepReg(1, 256, 31));
-        string[] a = m.strUpData.Split(',');
-        Assert.Equal(201, m.strUpData.Length);
+        data = Ask(() => m.ReadKeepReg(1, 256, 31)).Item2;
+        string[] a = data.Split(',');
+        Assert.Equal(201, data.Length);
         Assert.Equal(new[] { "", "01", "03", "3E" }, a.Take(4));
         Assert.Equal("1518", a[8] + a[9]);    // P01.02 5400
         Assert.Equal("012C", a[62] + a[63]);  // P01.29 300
@@ -41,8 +44,7 @@ public class ModbusTests
             On(() => { m.PreSetKeepReg1(1, 0x0C00, 2, 4, new[] { 0x12, 0x34, 0, 0 }); return 0; });
             // callers send a negative value v as v - 256: -300 must arrive as FED4
             On(() => { m.PreSetKeepReg(1, 0x0C01, -300 - 256); return 0; });
-            On(() => m.ReadKeepReg(1, 0x0C00, 2));
-            Assert.Equal(" 12 34 FE D4", m.strUpDataDr);
+            Assert.Equal(" 12 34 FE D4", Ask(() => m.ReadKeepReg(1, 0x0C00, 2)).Item3);
         }
         finally { On(() => { m.PreSetKeepReg1(1, 0x0C00, 2, 4, new int[4]); return 0; }); }
     }
@@ -50,14 +52,12 @@ public class ModbusTests
     [Fact]
     public void GroupCountAndDefaultRepliesAndNoReplyFromAnotherStation()
     {
-        On(() => m.ReadIndexReg(1, 11 * 256));
-        Assert.Equal("0007", m.strUpDataDf);
-        Assert.True(On(() => m.ReadIndexReg(1, 12 * 256)) > 0);
-        Assert.Equal("0000", m.strUpDataDf);
-        On(() => m.ReadDefReg(1, 20 * 256 + 1));
-        Assert.Equal(" FA 24", m.strUpDataDf);  // P20.01 default -1500
+        Assert.Equal("0007", Ask(() => m.ReadIndexReg(1, 11 * 256)).Item4);
+        var (got, _, _, count) = Ask(() => m.ReadIndexReg(1, 12 * 256));
+        Assert.True(got > 0);
+        Assert.Equal("0000", count);
+        Assert.Equal(" FA 24", Ask(() => m.ReadDefReg(1, 20 * 256 + 1)).Item4);  // P20.01 default -1500
         // station 2 does not answer: the request times out and the strings are empty
-        Assert.Equal(0, On(() => m.ReadKeepReg(2, 0x0901, 1)));
-        Assert.Equal("", m.strUpData + m.strUpDataDr + m.strUpDataDf);
+        Assert.Equal((0, "", "", ""), Ask(() => m.ReadKeepReg(2, 0x0901, 1)));
     }
 }
