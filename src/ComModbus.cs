@@ -179,7 +179,13 @@ namespace ComComModbus
                 int got = 0;
                 while (got < replyLength)
                 {
-                    got += port.Read(reply, got, replyLength - got);
+                    int read = port.Read(reply, got, replyLength - got);
+                    if (read == 0)
+                    {
+                        // The port's other end is gone (Mono reads nothing from a hung-up line).
+                        return null;
+                    }
+                    got += read;
                 }
                 ushort rc = Crc(reply, replyLength - 2);
                 if (reply[0] != body[0] || reply[1] != body[1]

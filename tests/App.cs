@@ -40,12 +40,17 @@ public sealed class App : IDisposable
         ui.SetApartmentState(ApartmentState.STA);
         ui.Start();
         Wait(() => MainForm.form != null && MainForm.form.IsDataReady, 60);
-        Do(() =>
+        // Answered from a thread of its own, so that a wait box the program opens on a worker thread
+        // closes while the busy UI thread does not draw: libgdiplus is not safe when two threads draw.
+        new Thread(() =>
         {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) => AnswerDialogs();
-            timer.Start();
-        });
+            while (true)
+            {
+                // a form closed meanwhile: the next round sees the forms as they are then
+                try { AnswerDialogs(); } catch (InvalidOperationException) { }
+                Thread.Sleep(50);
+            }
+        }) { IsBackground = true }.Start();
     }
 
     /// <summary>(Re)starts the drive stand-in with a data file (null: stubs/drive.txt).</summary>
@@ -70,6 +75,7 @@ public sealed class App : IDisposable
         foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
         {
             string kind = f.GetType().Name;
+            if (!f.IsHandleCreated) continue;
             if (kind == "MessageBoxForm")
             {
                 if (!answered.Add(f)) continue;
@@ -79,8 +85,12 @@ public sealed class App : IDisposable
             }
             else if (kind == "DialogForm" && FileName != null)
             {
-                f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
-                f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                f.BeginInvoke((Action)(() =>
+                {
+                    if (!f.Visible) return;
+                    f.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
+                    f.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+                }));
             }
         }
     }

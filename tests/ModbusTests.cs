@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using ComComModbus;
 using Xunit;
 
@@ -59,5 +61,20 @@ public class ModbusTests
         Assert.Equal(" FA 24", Ask(() => m.ReadDefReg(1, 20 * 256 + 1)).Item4);  // P20.01 default -1500
         // station 2 does not answer: the request times out and the strings are empty
         Assert.Equal((0, "", "", ""), Ask(() => m.ReadKeepReg(2, 0x0901, 1)));
+        // the drive goes away while a request waits for its reply: the request ends the same way
+        try
+        {
+            var ask = Task.Run(() => Ask(() => m.ReadKeepReg(2, 0x0901, 1)));
+            Thread.Sleep(100);
+            app.StopDrive();
+            Assert.True(ask.Wait(5000));
+            Assert.Equal((0, "", "", ""), ask.Result);
+        }
+        finally
+        {
+            app.Call("btnStopCom_Click");
+            app.StartDrive(null);
+            app.Connect();
+        }
     }
 }
