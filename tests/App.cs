@@ -134,6 +134,14 @@ public sealed class App : IDisposable
         Call("btnStartComm_Click");
     }
 
+    /// <summary>Closes the port, restarts the drive stand-in with a data file (null: stubs/drive.txt) and connects again.</summary>
+    public void Reconnect(string data)
+    {
+        Call("btnStopCom_Click");
+        StartDrive(data);
+        Connect();
+    }
+
     public bool Port => (bool)Modbus.GetType().GetField("Portsflag").GetValue(Modbus);
 
     /// <summary>Reads one register of the drive stand-in (16-bit word) through ComModbus.</summary>

@@ -55,7 +55,7 @@ public class CompareTests
             m => m.Groups[1].Value + " " + (changed.Contains(m.Groups[1].Value) ? "7" : m.Groups[2].Value) + " " + m.Groups[2].Value)));
         try
         {
-            Reconnect(data);
+            app.Reconnect(data);
             int n = app.Messages.Count;
             Page(2);
             Assert.Contains("查询完成！", app.Messages.Skip(n));
@@ -69,15 +69,8 @@ public class CompareTests
         }
         finally
         {
-            Reconnect(null);
+            app.Reconnect(null);
         }
-    }
-
-    void Reconnect(string data)
-    {
-        app.Call("btnStopCom_Click");
-        app.StartDrive(data);
-        app.Connect();
     }
 
     [Fact]

@@ -70,11 +70,6 @@ public class ModbusTests
             Assert.True(ask.Wait(5000));
             Assert.Equal((0, "", "", ""), ask.Result);
         }
-        finally
-        {
-            app.Call("btnStopCom_Click");
-            app.StartDrive(null);
-            app.Connect();
-        }
+        finally { app.Reconnect(null); }
     }
 }
