@@ -148,14 +148,21 @@ BriteVia {
               // The fourth space-separated field must equal the expected group tag. Each field is
               // two hex characters plus a separator, 3 characters per field. For example,
               // PARAM_Group of 4 gives 10 fields and requires a line length of 31.
-              if (s[3] == (string) NEW_Group[j] && textBoxDr.Lines[j].
+              if (s.Length > 3 && s[3] == (string) NEW_Group[j] && textBoxDr.Lines[j].
                 Length - 1 == ((int) PARAM_Group[j] * 2 + 2) * 3) {
                 // Two hex values are parsed per register, taken from the fields after the four
                 // header fields.
                 int[] n = new int[(int) PARAM_Group[j] * 2];
-                for (int i = 0; i < (int) PARAM_Group[j] * 2; i++) {
-                  n[i] = int.Parse(s[i + 4], System.Globalization.
-                  NumberStyles.HexNumber);
+                try {
+                  for (int i = 0; i < (int) PARAM_Group[j] * 2; i++) {
+                    n[i] = int.Parse(s[i + 4], System.Globalization.
+                    NumberStyles.HexNumber);
+                  }
+                } catch (SystemException) {
+                  // A field that is missing or not a hex number rejects the file like a wrong line.
+                  Err();
+                  dataOk = false;
+                  break;
                 }
                 mComModbus.PreSetKeepReg1(int.Parse(cboAddress.Text),
                   (long)(int) TRUEAddr[j], (int) PARAM_Group[j], (int) PARAM_Group[j] *
@@ -240,7 +247,7 @@ BriteVia {
         if (ptr != System.IntPtr.Zero) {
           PostMessage(ptr, WM_CLOSE, System.IntPtr.Zero, System.IntPtr.Zero);
         }
-        MessageBox.Show("Parameter download completed!", "提示信息:");
+        MessageBox.Show("Parameter download completed!", "Message:");
       }
     }
   }

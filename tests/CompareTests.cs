@@ -66,6 +66,32 @@ public class CompareTests
             Assert.Contains("数据保存成功！", app.Messages.Skip(n));
             var sheet = Xls.Read(app.FileName).GetSheetAt(0);
             Assert.Equal(new[] { "P10.02    7         0\t", "P20.05    7         0\t", "P33.05    7         0\t" }, Enumerable.Range(0, sheet.LastRowNum + 1).Select(r => sheet.GetRow(r).GetCell(0).StringCellValue));
+            // a box edited to end without a line break keeps its last line
+            app.Do(() => box.Text = box.Text.TrimEnd());
+            app.FileName = Path.Combine(app.Dir, "record2.xls");
+            app.Call("ComptextBox_MouseDoubleClick", box, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+            Assert.Equal("P33.05    7         0\t", Xls.Read(app.FileName).GetSheetAt(0).GetRow(2).GetCell(0).StringCellValue);
+        }
+        finally
+        {
+            app.Reconnect(null);
+        }
+    }
+
+    [Fact]
+    public void ADriveWithoutParameterGroupsIsAnErrorForTheChangeRecordAndTheOnlineCheck()
+    {
+        string file = Xls.Exported(app), data = Path.Combine(app.Dir, "nogroups.txt");
+        File.WriteAllLines(data, File.ReadLines(App.Repo + "/stubs/drive.txt").Where(l => !Regex.IsMatch(l, @"^P[1-6]\d\.")));
+        try
+        {
+            app.Reconnect(data);
+            int n = app.Messages.Count;
+            Page(2);
+            app.FileName = file;
+            Page(3);
+            Assert.Equal(2, app.Messages.Skip(n).Count(m => m == "数据错误，请重新操作！"));
+            Assert.Empty(app.Messages.Skip(n).Intersect(new[] { "查询完成！", "在线查询完成！" }));
         }
         finally
         {

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
@@ -82,9 +83,11 @@ public class ExcelTests
     }
 
     [Fact]
-    public void ImportRejectsABlankRowOrAMissingGroupAndWritesNothing()
+    public void ImportRejectsABlankRowOrAMissingGroupOrABadFieldAndWritesNothing()
     {
-        foreach (Action<ISheet> fault in new Action<ISheet>[] { raw => raw.RemoveRow(raw.GetRow(5)), raw => raw.RemoveRow(raw.GetRow(37)) })
+        foreach (Action<ISheet> fault in new Action<ISheet>[] { raw => raw.RemoveRow(raw.GetRow(5)), raw => raw.RemoveRow(raw.GetRow(37)),
+            raw => raw.GetRow(0).GetCell(0).SetCellValue("x"),
+            raw => { ICell c = raw.GetRow(0).GetCell(0); c.SetCellValue(c.StringCellValue.Remove(6, 3).Insert(6, " ZZ")); } })
         {
             app.FileName = Xls.Edit(app, raw => { Xls.Set(raw, 0, 2, 1234); fault(raw); });
             int n = app.Messages.Count;
@@ -92,6 +95,7 @@ public class ExcelTests
             Assert.Contains("文件数据错误，请重新选择！", app.Messages.Skip(n));
             Assert.DoesNotContain("参数下载完成！", app.Messages.Skip(n));
             Assert.Equal(0, app.Reg(10 * 256 + 2));
+            Assert.True(app.Do(() => app.Get<Button>("Loadbutton").Enabled && app.Form.tmrMain.Enabled));
         }
     }
 }

@@ -99,7 +99,7 @@ public class ParameterTests
     [Fact]
     public void ControlPanelWritesTheRunCommands()
     {
-        Action restore = Regs.Keep(app, 1, 2, 2568, 2570, 2573, 2560, 0x1C00, 5381, 2818, 5376);
+        Action restore = Regs.Keep(app, 1, 2, 2568, 2570, 2573, 2560, 0x1C00, 5381, 2818, 5376, 6144);
         Func<string, bool> on = b => app.Do(() => app.Get<Control>(b).Enabled);
         try
         {
@@ -146,6 +146,10 @@ public class ParameterTests
             app.Call("buttonsend_Click");
             Assert.Equal(0x020F, app.Reg(5376));
             Assert.Equal(65536 - 50, app.Reg(2));
+            Select("comboBox278", 1);            // 转矩模式: the set value ×10, 4000 is past the 16-bit range
+            app.Do(() => app.Get<TextBox>("textBox467").Text = "4000");
+            app.Call("buttonsend_Click");
+            Assert.Equal(new[] { 1, 65536 - 50 }, new[] { app.Reg(2818), app.Reg(2) });
         }
         finally
         {

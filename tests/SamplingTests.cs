@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BriteVia;
 using Xunit;
@@ -53,6 +55,12 @@ public class SamplingTests
             app.Call("timer1_Tick");
             Assert.Equal(new[] { "-20", "-20 rpm", "-50", "500" }, new[] { "labelspeed", "点动label", "labelfreout", "labelVdc" }.Select(Text));
             Assert.Equal(new[] { "-20 rpm", "-50 Hz", "500 V" }, MainForm.P01DATA.Skip(1).Take(3));
+            // a speed of all ones (-0.1 rpm) is read again a few times, then shown
+            File.WriteAllText(data, File.ReadAllText(App.Repo + "/stubs/drive.txt").Replace("P01.00 0 0", "P01.00 -1 0"));
+            app.StartDrive(data);
+            app.Call("btnStartComm_Click");
+            Assert.True(Task.Run(() => app.Call("timer1_Tick")).Wait(10000));
+            Assert.Equal("-0.1", Text("labelspeed"));
         }
         finally
         {
@@ -121,6 +129,10 @@ public class SamplingTests
         Assert.StartsWith("Y1: 直流电压 540 540 ", lines[1]);
         Assert.StartsWith("Y2: 散热器温度 35.2 35.2 ", lines[2]);
 
+        // text dragged over the graph leaves it sampling
+        app.Call("zGraph1_DragEnter", null, new DragEventArgs(new DataObject(DataFormats.Text, "x"), 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+        Assert.True(app.Do(() => app.Form.timer1.Enabled && app.Curves().Count == 1));
+
         app.Messages.Clear();
         var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
         app.Call("zGraph1_DragEnter", null, drop);
@@ -130,9 +142,20 @@ public class SamplingTests
         {
             Assert.False(app.Form.timer1.Enabled || app.Form.tmrMain.Enabled);
             Assert.Equal("直流电压 散热器温度", app.Get<ComboBox>("waveformselet").Text + " " + app.Get<ComboBox>("waveformselet2").Text);
-            Assert.True(app.Form.Channel1Values.Count >= 8 && app.Form.Channel1Values.All(v => v == 540) && app.Form.Channel2Values.All(v => v == 35.2f));
+            Assert.True(app.Form.Channel1Values.All(v => v == 540) && app.Form.Channel2Values.All(v => v == 35.2f));
+            Assert.Equal(lines[1].Split(' ').Length - 2, app.Form.Channel1Values.Count);
             Assert.Equal(2, app.Curves().Count);
         });
+        // the file is closed after loading
+        var ls = Process.Start(new ProcessStartInfo("ls", "-l /proc/" + Process.GetCurrentProcess().Id + "/fd") { UseShellExecute = false, RedirectStandardOutput = true });
+        Assert.DoesNotContain(file, ls.StandardOutput.ReadToEnd());
+
+        // a data file too short for a recording loads nothing
+        File.WriteAllLines(file = Path.Combine(app.Dir, "short.data"), new[] { "X:  0 1", "Y1: 直流电压 540 540" });
+        app.Messages.Clear();
+        app.Call("zGraph1_DragEnter", null, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+        Assert.Equal(new[] { "波形数据加载完成！" }, app.Messages);
+        Assert.Equal(0, app.Do(() => app.Form.SampleX.Count));
     }
 
     [Fact]

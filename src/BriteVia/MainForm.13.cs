@@ -179,7 +179,7 @@ namespace BriteVia
                         else
                         {
                             读取Err();
-
+                            goto nr;
                         }
 
 
@@ -320,6 +320,7 @@ namespace BriteVia
                         else
                         {
                             读取Err();
+                            goto nr;
                         }
                         Form4.Column = 2;
                         Form4.formCp.Read文本框();
@@ -512,8 +513,21 @@ namespace BriteVia
                     s.Filter = "Excel(*.xls)|*.xls";
                     if (s.ShowDialog() == DialogResult.OK)
                     {
-
-                        DoExportData(textBoxDr, s.FileName);
+                        // A file that an earlier export made read-only is made writable again.
+                        if (File.Exists(s.FileName))
+                        {
+                            File.SetAttributes(s.FileName, FileAttributes.Normal);
+                        }
+                        try
+                        {
+                            DoExportData(textBoxDr, s.FileName);
+                        }
+                        catch (Exception)
+                        {
+                            // The save failed or Excel's overwrite prompt was declined.
+                            读取Err();
+                            goto Next;
+                        }
 
                         if (中文ToolStripMenuItem.Enabled == false)
                         {
@@ -634,21 +648,27 @@ namespace BriteVia
                     ws.Cells[rows, j + 1] = full;
                 }
 
-                wb.SaveAs(strFileName, XlFileFormat.xlWorkbookNormal, Type.Missing, Type.Missing,
-                          Type.Missing, Type.Missing, XlSaveAsAccessMode.xlExclusive, Type.Missing,
-                          Type.Missing, Type.Missing, Type.Missing, Type.Missing);
-
-                wb.Close();
-                // Quit alone can leave EXCEL.EXE running while COM references are alive. The
-                // process is therefore found through the window handle and killed.
-                ExcelApp.Quit();
-                var intPtr = new IntPtr(ExcelApp.Hwnd);
-                int id = 0;
-                GetWindowThreadProcessId(intPtr, out id);
-                Process p = Process.GetProcessById(id);
-                p.Kill();
-                ExcelApp = null;
-                wb = null;
+                try
+                {
+                    wb.SaveAs(strFileName, XlFileFormat.xlWorkbookNormal, Type.Missing, Type.Missing,
+                              Type.Missing, Type.Missing, XlSaveAsAccessMode.xlExclusive, Type.Missing,
+                              Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                }
+                finally
+                {
+                    // Excel is ended whether or not the save succeeded.
+                    wb.Close();
+                    // Quit alone can leave EXCEL.EXE running while COM references are alive. The
+                    // process is therefore found through the window handle and killed.
+                    ExcelApp.Quit();
+                    var intPtr = new IntPtr(ExcelApp.Hwnd);
+                    int id = 0;
+                    GetWindowThreadProcessId(intPtr, out id);
+                    Process p = Process.GetProcessById(id);
+                    p.Kill();
+                    ExcelApp = null;
+                    wb = null;
+                }
 
             }
         }

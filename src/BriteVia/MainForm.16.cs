@@ -351,7 +351,7 @@ namespace BriteVia
                 TreeNode node49 = new TreeNode() { Tag = 49, Text = @"P54 Profibus-DP setting" };
                 node49.ForeColor = Color.Black;
                 node.Nodes.Add(node49);
-                TreeNode node50 = new TreeNode() { Tag = 50, Text = @"P58 Factory parameters" };
+                TreeNode node50 = new TreeNode() { Tag = 50, Text = @"P58 Parameter change log" };
                 node50.ForeColor = Color.Black;
                 node.Nodes.Add(node50);
                 TreeNode node51 = new TreeNode() { Tag = 51, Text = @"P59 Load analysis" };
@@ -412,8 +412,22 @@ namespace BriteVia
                 if (fileDialog.ShowDialog() == DialogResult.OK)
                 {
                     // The read-only attribute is set only after the export returns, because SaveAs
-                    // has to write the file first.
-                    DoExport(ComptextBox, fileDialog.FileName);
+                    // has to write the file first. A file that an earlier save made read-only is
+                    // made writable again before.
+                    if (System.IO.File.Exists(fileDialog.FileName))
+                    {
+                        System.IO.File.SetAttributes(fileDialog.FileName, System.IO.FileAttributes.Normal);
+                    }
+                    try
+                    {
+                        DoExport(ComptextBox, fileDialog.FileName);
+                    }
+                    catch (Exception)
+                    {
+                        // The save failed or Excel's overwrite prompt was declined.
+                        读取Err();
+                        return;
+                    }
                     //设置此文件为只读文件
                     System.IO.File.SetAttributes(fileDialog.FileName, System.IO.FileAttributes.ReadOnly);
                     // The confirmation is shown in the active language, using the same
@@ -472,9 +486,9 @@ namespace BriteVia
                 // single sheet.
                 xlApp.SheetsInNewWorkbook = 1;
                 Microsoft.Office.Interop.Excel.Workbook xlBook = xlApp.Workbooks.Add(true);
-                // The loop writes lines 0 to rowNum-2. For example, a box with 5 lines fills rows
-                // 1 to 4.
-                for (int count = 0; count < rowNum-1; count++)
+                // The loop writes every line but the empty one after a closing line break. For
+                // example, a box with 5 lines whose text ends in a line break fills rows 1 to 4.
+                for (int count = 0; count < rowNum - (textbox.Text.EndsWith("\n") ? 1 : 0); count++)
                 {
                     // Excel cells are 1-based. Incrementing i before the write puts the first line
                     // in row 1.
@@ -484,36 +498,42 @@ namespace BriteVia
                 }
                 // xlExclusive is the save access mode, and the file format matches the .xls filter
                 // in the save dialog.
-                xlBook.SaveAs(strFileName,
-                    Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal,
-                    System.Type.Missing,
-                    System.Type.Missing,
-                    System.Type.Missing,
-                    System.Type.Missing,
-                    Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlExclusive,
-                    System.Type.Missing,
-                    System.Type.Missing,
-                    System.Type.Missing,
-                    System.Type.Missing,
-                    System.Type.Missing);
-                //释放资源
-                xlBook.Close(Type.Missing, Type.Missing, Type.Missing);
-                // Quit alone does not reliably end the process while this code still holds COM
-                // references. The window handle is used below to find the process and kill it.
-                xlApp.Quit();
-                // The handle has to be read from xlApp before the reference is set to null below.
-                IntPtr t = new IntPtr(xlApp.Hwnd);//得到Excel窗口句柄
-                int k = 0;
-                // Fills k with the id of the process that owns the Excel window.
-                GetWindowThreadProcessId(t, out k);   //得到Excel进程ID k 
-                System.Diagnostics.Process p = System.Diagnostics.Process.GetProcessById(k);   //得到对进程k的引用 
-                // Killing the process ends Excel without any further prompt. The workbook was
-                // already saved and closed above.
-                p.Kill();     //关闭进程k 
-                // Dropping both references lets the runtime wrappers be collected once the process
-                // is gone.
-                xlApp = null;
-                xlBook = null;
+                try
+                {
+                    xlBook.SaveAs(strFileName,
+                        Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal,
+                        System.Type.Missing,
+                        System.Type.Missing,
+                        System.Type.Missing,
+                        System.Type.Missing,
+                        Microsoft.Office.Interop.Excel.XlSaveAsAccessMode.xlExclusive,
+                        System.Type.Missing,
+                        System.Type.Missing,
+                        System.Type.Missing,
+                        System.Type.Missing,
+                        System.Type.Missing);
+                }
+                finally
+                {
+                    //释放资源 (whether or not the save succeeded)
+                    xlBook.Close(Type.Missing, Type.Missing, Type.Missing);
+                    // Quit alone does not reliably end the process while this code still holds COM
+                    // references. The window handle is used below to find the process and kill it.
+                    xlApp.Quit();
+                    // The handle has to be read from xlApp before the reference is set to null below.
+                    IntPtr t = new IntPtr(xlApp.Hwnd);//得到Excel窗口句柄
+                    int k = 0;
+                    // Fills k with the id of the process that owns the Excel window.
+                    GetWindowThreadProcessId(t, out k);   //得到Excel进程ID k 
+                    System.Diagnostics.Process p = System.Diagnostics.Process.GetProcessById(k);   //得到对进程k的引用 
+                    // Killing the process ends Excel without any further prompt. The workbook was
+                    // closed above.
+                    p.Kill();     //关闭进程k 
+                    // Dropping both references lets the runtime wrappers be collected once the process
+                    // is gone.
+                    xlApp = null;
+                    xlBook = null;
+                }
             }
         }
 

@@ -70,11 +70,10 @@ namespace BriteVia
                         // and is stored in P01DATA[k]. For example, "01" and "F4" give "01F4",
                         // which is 500, and shown at a scale of 1/10 that is 50.0.
                         string PowerValue = DataStr[4] + DataStr[5];
-                        // A word of all ones ("FFFF") is not shown. Instead the speed word is
-                        // fetched again with a separate 36-register read until some other value
-                        // comes back. The loop has no retry limit and runs on the UI thread, so
-                        // the form does not respond while it waits.
-                        while (PowerValue== "FFFF")
+                        // A word of all ones ("FFFF") is fetched again with a separate
+                        // 36-register read, at most three times, because the loop runs on the UI
+                        // thread. A word still all ones is shown as what it is, -1.
+                        for (int retry = 0; PowerValue == "FFFF" && retry < 3; retry++)
                         {
                             // This retry uses ReadKeepReg with 36 registers rather than the
                             // 31-register ReadSpdKeepReg used for the main poll. Its reply is
@@ -86,7 +85,7 @@ namespace BriteVia
                             // time on every retry.
                             Thread.Sleep(50);
                             // A retry reply of the wrong length leaves PowerValue at "FFFF", so
-                            // the loop simply asks again.
+                            // the loop asks again while retries are left.
                             if (mComModbus.strUpData != null && mComModbus.strUpData != "" && mComModbus.strUpData.Length == 231)
                             {
                                 string[] Data = mComModbus.strUpData.Split(',');
@@ -257,9 +256,9 @@ namespace BriteVia
                         // Output frequency is read from tokens 6 and 7 as a signed word in tenths
                         // of a hertz. For example, "01F4" is 50.0 Hz and "FE0C" is -50.0 Hz.
                         string PowerValue2 = DataStr[6] + DataStr[7];
-                        // An all-ones frequency word triggers the same unlimited re-read as the
+                        // An all-ones frequency word triggers the same bounded re-read as the
                         // speed word, taking tokens 6 and 7 from each retry reply.
-                        while (PowerValue2 == "FFFF")
+                        for (int retry = 0; PowerValue2 == "FFFF" && retry < 3; retry++)
                         {
                             mComModbus.ReadKeepReg(Int32.Parse(cboAddress.Text), 256, 36);
                             Thread.Sleep(50);
@@ -338,9 +337,8 @@ namespace BriteVia
                         // The DC bus voltage comes from tokens 8 and 9 as a signed word in tenths
                         // of a volt. For example, "1770" is 6000, which is shown as 600.0 V.
                         string PowerValue3 = DataStr[8] + DataStr[9];
-                        // A DC voltage word of "FFFF" also forces a blocking re-read until another
-                        // value arrives.
-                        while (PowerValue3 == "FFFF")
+                        // A DC voltage word of "FFFF" is also re-read, at most three times.
+                        for (int retry = 0; PowerValue3 == "FFFF" && retry < 3; retry++)
                         {
                             mComModbus.ReadKeepReg(Int32.Parse(cboAddress.Text), 256, 36);
                             Thread.Sleep(50);
@@ -1385,10 +1383,10 @@ namespace BriteVia
                         string[] DataStr = DATA[1];
 
 
-                        // Speed word, same rules as above: re-read while the word is "FFFF", then
-                        // the ±3000 label test chooses 1/10 or unit scale.
+                        // Speed word, same rules as above: re-read (at most three times) while the
+                        // word is "FFFF", then the ±3000 label test chooses 1/10 or unit scale.
                         string PowerValue = DataStr[4] + DataStr[5];
-                        while (PowerValue == "FFFF")
+                        for (int retry = 0; PowerValue == "FFFF" && retry < 3; retry++)
                         {
                             mComModbus.ReadKeepReg(Int32.Parse(cboAddress.Text), 256, 36);
                             Thread.Sleep(50);
@@ -1532,7 +1530,7 @@ namespace BriteVia
                         // Output frequency, with the same retry on "FFFF" and a signed scale of
                         // 1/10.
                         string PowerValue2 = DataStr[6] + DataStr[7];
-                        while (PowerValue2 == "FFFF")
+                        for (int retry = 0; PowerValue2 == "FFFF" && retry < 3; retry++)
                         {
                             mComModbus.ReadKeepReg(Int32.Parse(cboAddress.Text), 256, 36);
                             Thread.Sleep(50);
@@ -1606,7 +1604,7 @@ namespace BriteVia
                         // DC bus voltage, with the same retry on "FFFF" and a signed scale of
                         // 1/10.
                         string PowerValue3 = DataStr[8] + DataStr[9];
-                        while (PowerValue3 == "FFFF")
+                        for (int retry = 0; PowerValue3 == "FFFF" && retry < 3; retry++)
                         {
                             mComModbus.ReadKeepReg(Int32.Parse(cboAddress.Text), 256, 36);
                             Thread.Sleep(50);

@@ -133,8 +133,8 @@ namespace BriteVia
             }
             else
             {
-                // On minimise, the running timer is stopped and remembered. On maximise, only that
-                // timer is restarted. Restoring to normal size does not restart it.
+                // On minimise, the running timer is stopped and remembered. When the window is
+                // restored or maximised again, only that timer is restarted.
                 if (this.WindowState == FormWindowState.Minimized)
                 {
                     if (tmrMain.Enabled)
@@ -148,7 +148,7 @@ namespace BriteVia
                         timer1State = true;
                     }
                 }
-                if (this.WindowState == FormWindowState.Maximized)
+                else
                 {
                     if (tmrMainState)
                     {
@@ -360,13 +360,12 @@ namespace BriteVia
                             else if (Ctrmode == "转矩0")
                             {
                                 mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 6144, 0x020F);                    //设置变频器为转矩运行
-                                float f = float.Parse(textBox467.Text);
+                                float f = float.Parse(textBox467.Text) * 10;
                                 if (f < 0 && f > -32767)
                                 {
                                     // A torque setpoint is scaled by 10 before the negative
                                     // offset. For example, -2.5 gives -25 - 256 = -281. The range
-                                    // check uses the unscaled value, so 4000 passes and sends
-                                    // 40000.
+                                    // check uses the scaled value, so 4000 (40000) sends nothing.
                                     mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) * 10 - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
@@ -399,7 +398,7 @@ namespace BriteVia
                             else if (Ctrmode == "转矩1")
                             {
                                 mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 6144, 0x0210);                    //设置变频器为转矩运行
-                                float f = float.Parse(textBox467.Text);
+                                float f = float.Parse(textBox467.Text) * 10;
                                 if (f < 0 && f > -32767)
                                 {
                                     mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) * 10 - 256));
@@ -431,7 +430,7 @@ namespace BriteVia
                             else if (Ctrmode == "转矩0")
                             {
                                 mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 6144, 0x020F);                    //设置变频器为转矩运行
-                                float f = float.Parse(textBox467.Text);
+                                float f = float.Parse(textBox467.Text) * 10;
                                 if (f < 0 && f > -32767)
                                 {
                                     mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) * 10 - 256));
@@ -460,7 +459,7 @@ namespace BriteVia
                             else if (Ctrmode == "转矩1")
                             {
                                 mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 6144, 0x0210);                    //设置变频器为转矩运行
-                                float f = float.Parse(textBox467.Text);
+                                float f = float.Parse(textBox467.Text) * 10;
                                 if (f < 0 && f > -32767)
                                 {
                                     mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) * 10 - 256));
@@ -609,7 +608,11 @@ namespace BriteVia
             if (sfd.ShowDialog() == DialogResult.OK)
             {
                 // FileMode.Create truncates an existing file. A file that an earlier save marked
-                // read-only makes this open throw.
+                // read-only is made writable first.
+                if (File.Exists(sfd.FileName))
+                {
+                    File.SetAttributes(sfd.FileName, FileAttributes.Normal);
+                }
                 FileStream fileStream = File.Open(sfd.FileName, FileMode.Create, FileAccess.Write);
                 StreamWriter sw = new StreamWriter(fileStream);
                 foreach (string word in textBoxDr.Lines)
@@ -619,8 +622,7 @@ namespace BriteVia
                 sw.Flush();
                 sw.Close();
                 fileStream.Close();
-                // The saved file is marked read-only once it has been written. Saving again to the
-                // same path will fail.
+                // The saved file is marked read-only once it has been written.
                 File.SetAttributes(sfd.FileName, FileAttributes.ReadOnly);//防止用户修改数据
                 // This branch tests the language menu caption, unlike the other branches, which
                 // test which menu item is disabled.
@@ -659,6 +661,11 @@ namespace BriteVia
         }
         private void zGraph1_DragEnter(object sender, DragEventArgs e)//加载Data文件
         {          
+            // Only files are loaded; other content dragged over the graph leaves it as it is.
+            if (!e.Data.GetDataPresent(DataFormats.FileDrop))
+            {
+                return;
+            }
             // Loading a file stops both acquisition timers first. This keeps live samples from
             // being appended to the reloaded channels.
             tmrMain.Enabled = false;
@@ -704,11 +711,11 @@ namespace BriteVia
                 {
                     textBoxDr.Text = textBoxDr.Text + line + "\r\n";
                 }//文件读取 只读
-                // Length is never negative, so this test always passes. The next lines index
-                // Lines[0] to Lines[4], so the file needs at least five lines. A recording saved
-                // with one channel still has them, because the save writes two trailing blank
-                // lines.
-                if(textBoxDr.Lines.Length>= 0)
+                sr.Close();
+                // The next lines index Lines[0] to Lines[4], so the file needs at least five
+                // lines. A recording saved with one channel still has them, because the save
+                // writes two trailing blank lines.
+                if(textBoxDr.Lines.Length>= 5)
                 {
                     string[] sArray0 = textBoxDr.Lines[0].Split(' ');
                     string[] sArray1 = textBoxDr.Lines[1].Split(' ');
@@ -761,9 +768,9 @@ namespace BriteVia
                         Thread t1 = new Thread(new ThreadStart(SleepWave));
                         t1.Start();
                         // Tokens 0 and 1 hold the "X:" and the channel name, so samples start at
-                        // index 2. For example, with num = 13 the loop reads indices 2..10 and
-                        // plots nine points, numbered 0..8 on the X axis.
-                        for (int i = 2; i <= num - 3; i++)
+                        // index 2. For example, with num = 13 the loop reads indices 2..12 and
+                        // plots eleven points, numbered 0..10 on the X axis.
+                        for (int i = 2; i <= num - 1; i++)
                         {
                             SampleX.Add(i - 2);
                             // A channel line with ten tokens or fewer is treated as absent. This
@@ -808,6 +815,7 @@ namespace BriteVia
             }
             else
             {
+                sr.Close();
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
                     MessageBox.Show("文件格式错误！ 请选择 DATA|*.data 格式", " 提示信息:", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
