@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BriteVia;
 using Xunit;
@@ -23,14 +24,28 @@ public class ParameterTests
     void Select(string combo, int index) => app.Do(() => app.Get<ComboBox>(combo).SelectedIndex = index);
     void Type(string box, string text) { app.Do(() => app.Get<TextBox>(box).Text = text); app.Call(box + "_Click"); }
 
+    /// <summary>Types into a box and clicks it with the mouse, through the window's messages.</summary>
+    void Click(string box, string text) => app.Do(() =>
+    {
+        TextBox b = app.Get<TextBox>(box);
+        b.Text = text;
+        Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+        MethodInfo send = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI").GetMethod("SendMessage", BindingFlags.Static | BindingFlags.NonPublic, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+        foreach (int m in new[] { 0x201, 0x202 })   // WM_LBUTTONDOWN, WM_LBUTTONUP
+            send.Invoke(null, new object[] { b.Handle, Enum.ToObject(msg, m), (IntPtr)(m == 0x201 ? 1 : 0), IntPtr.Zero });
+    });
+
     [Fact]
     public void ConfirmedComboChoiceAndTypedValueWriteTheirRegisters()
     {
-        Action restore = Regs.Keep(app, 12801, 10258);
+        Action restore = Regs.Keep(app, 12801, 10258, 9005);
         try
         {
             Select("comboBox219", 2);            // P50.01 安全速度
             Assert.Equal(2, app.Reg(12801));
+            app.Do(() => app.Modbus.GetType().GetMethod("PreSetKeepReg").Invoke(app.Modbus, new object[] { 1, 9005L, 7 }));
+            Select("comboBox195", 1);            // P35.45 零
+            Assert.Equal(0, app.Reg(9005));
             Type("textBox468", "-100");          // P40.02, negative: -100 - 256 goes out as the word of -100
             Assert.Equal(0xFF9C, app.Reg(10258));
             Assert.Contains("是否写入参数？", app.Messages);
@@ -41,15 +56,17 @@ public class ParameterTests
     [Fact]
     public void CancellingTheConfirmationWritesNothing()
     {
-        Action restore = Regs.Keep(app, 12801, 12802);
+        Action restore = Regs.Keep(app, 12801, 12802, 12059);
         try
         {
             app.Answer = DialogResult.Cancel;
             int combo = app.Reg(12801), text = app.Reg(12802);
             Select("comboBox219", 3);
             Type("textBox397", "7");
+            Type("textBox364", "7");             // P47.27
             Assert.Equal(combo, app.Reg(12801));
             Assert.Equal(text, app.Reg(12802));
+            Assert.Equal(0, app.Reg(12059));
         }
         finally { app.Answer = DialogResult.OK; restore(); }
     }
@@ -57,17 +74,40 @@ public class ParameterTests
     [Fact]
     public void TypedValuesAreScaledTruncatedAndRangeChecked()
     {
-        Action restore = Regs.Keep(app, 12802, 9013, 10258);
+        Action restore = Regs.Keep(app, 12802, 9013, 10258, 4107);
         try
         {
             Type("textBox397", "12.34");         // ×10, truncated
             Assert.Equal(123, app.Reg(12802));
             Type("textBox319", "1.5");           // ×100
             Assert.Equal(150, app.Reg(9013));
+            Type("textBox146", "2.5");           // ×10, the tenths kept
+            Assert.Equal(25, app.Reg(4107));
             Type("textBox468", "-300");          // borrow into the high byte
             Assert.Equal(65536 - 300, app.Reg(10258));
             Type("textBox468", "40000");         // out of range: nothing sent
             Assert.Equal(65536 - 300, app.Reg(10258));
+        }
+        finally { restore(); }
+    }
+
+    [Fact]
+    public void AValueThatDoesNotParseIsReportedAndWritesNothing()
+    {
+        Action restore = Regs.Keep(app, 3601, 3606);
+        try
+        {
+            int n = app.Messages.Count;
+            Click("textBox133", "1.5");          // P14.17, whole numbers
+            Assert.Contains("数据错误，请重新操作！", app.Messages.Skip(n));
+            Assert.Equal(0, app.Reg(3601));
+            foreach (string text in new[] { "ab00000101", "000000101" })
+            {
+                n = app.Messages.Count;
+                Type("textBox116", text);        // P14.22, eight binary digits
+                Assert.Contains("Please enter the 8-bit binary format", app.Messages.Skip(n));
+            }
+            Assert.Equal(0, app.Reg(3606));
         }
         finally { restore(); }
     }

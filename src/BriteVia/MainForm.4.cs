@@ -132,14 +132,12 @@ namespace BriteVia
             if (ZYcon == 1)
             {
                 string s = this.textBox116.Text;
-                // The pattern is anchored only at the end, so it checks that the text ends in
-                // eight or more 0/1 characters. An empty box fails the match and shows the
-                // message.
-                if (Regex.IsMatch(s, @"[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]+$"))
+                // The pattern is anchored at both ends, so the text must be exactly eight 0/1
+                // characters. An empty box fails the match and shows the message.
+                if (Regex.IsMatch(s, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
                     // The whole text is then read as base 2, e.g. "00000101" gives 5 and
-                    // "10000000" gives 128. Input with more than eight binary digits is accepted
-                    // and written as is.
+                    // "10000000" gives 128.
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 3606, Convert.ToInt32(this.textBox116.Text, 2));
                 }
                 else { MessageBox.Show("Please enter the 8-bit binary format", "Message"); }
@@ -150,7 +148,7 @@ namespace BriteVia
             SEND();
             if (ZYcon == 1)
             {
-                if (Regex.IsMatch(this.textBox135.Text, @"[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]+$"))
+                if (Regex.IsMatch(this.textBox135.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 3607, Convert.ToInt32(this.textBox135.Text, 2));
                 }
@@ -166,7 +164,7 @@ namespace BriteVia
             SEND();
             if (ZYcon == 1)
             {
-                if (Regex.IsMatch(this.textBox117.Text, @"[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]+$"))
+                if (Regex.IsMatch(this.textBox117.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 3608, Convert.ToInt32(this.textBox117.Text, 2));
                 }
@@ -188,7 +186,7 @@ namespace BriteVia
             SEND();
             if (ZYcon == 1)
             {
-                if (Regex.IsMatch(this.textBox118.Text, @"[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]+$"))
+                if (Regex.IsMatch(this.textBox118.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 3610, Convert.ToInt32(this.textBox118.Text, 2));
                 }
@@ -203,7 +201,7 @@ namespace BriteVia
             SEND();
             if (ZYcon == 1)
             {
-                if (Regex.IsMatch(this.textBox119.Text, @"[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]+$"))
+                if (Regex.IsMatch(this.textBox119.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 3611, Convert.ToInt32(this.textBox119.Text, 2));
                 }
@@ -218,7 +216,7 @@ namespace BriteVia
             SEND();
             if (ZYcon == 1)
             {
-                if (Regex.IsMatch(this.textBox137.Text, @"[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]+$"))
+                if (Regex.IsMatch(this.textBox137.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 3612, Convert.ToInt32(this.textBox137.Text, 2));
                 }

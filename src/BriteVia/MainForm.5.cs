@@ -501,10 +501,9 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    // The value is truncated to an integer before it is scaled by 10, so the
-                    // tenths are always 0. For example, "2.5" becomes 2 and then 20, not 25, and
-                    // "3" becomes 30.
-                    mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 4107, (int)(float.Parse(textBox146.Text)*1)*10);
+                    // The value is scaled by 10 and then truncated, so one decimal is kept. For
+                    // example, "2.5" becomes 25 and "3" becomes 30.
+                    mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 4107, (int)(float.Parse(textBox146.Text)*10));
                 }
             }
         }
@@ -519,9 +518,8 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    // This uses the same truncate-then-times-10 scaling as register 4107. "12.9"
-                    // writes 120.
-                    this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 4108, (int)(float.Parse(textBox167.Text)*1)*10);
+                    // This uses the same times-10 scaling as register 4107. "12.9" writes 129.
+                    this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 4108, (int)(float.Parse(textBox167.Text)*10));
                 }
             }
         }

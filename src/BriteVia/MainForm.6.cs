@@ -841,9 +841,9 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    float T = float.Parse(textBox308.Text);
-                    // The bounds test the value as typed, not the value after the ×10 scaling
-                    // below. For example 5000 passes the test and is sent as 50000.
+                    float T = float.Parse(textBox308.Text) * 10;
+                    // The bounds test the value after the ×10 scaling below. For example 5000
+                    // (50000) sends nothing.
                     if (T < 0 && T > -32767)
                     {
                         // A negative entry is scaled by 10, shifted by 256 and truncated. For
@@ -870,8 +870,8 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    float T = float.Parse(textBox309.Text);
-                    // As with 8964, the bounds apply to the unscaled entry.
+                    float T = float.Parse(textBox309.Text) * 10;
+                    // As with 8964, the bounds apply to the scaled entry.
                     if (T < 0 && T > -32767)
                     {
                         // The encoding matches 8964: -1.5 is sent as -271.

@@ -237,15 +237,15 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    // The range check applies to the unscaled value, so 400.00 passes even though
-                    // 40000 is sent.
-                    if (Convert.ToSingle(textBox295.Text) < 0.0f && Convert.ToSingle(textBox295.Text) > -32767.0f)
+                    // The range check applies to the scaled value, so 400.00 (40000) sends
+                    // nothing.
+                    if (Convert.ToSingle(textBox295.Text) < 0.0f && Convert.ToSingle(textBox295.Text) * 100.0f > -32767.0f)
                     {
                         // A negative entry is scaled first and then offset. For example, -1.5
                         // gives -150 - 256 = -406.
                         mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8973L, (int)(Convert.ToSingle(textBox295.Text) * 100.0f - 256.0f));
                     }
-                    else if (Convert.ToSingle(textBox295.Text) >= 0.0f && Convert.ToSingle(textBox295.Text) < 32767.0f)
+                    else if (Convert.ToSingle(textBox295.Text) >= 0.0f && Convert.ToSingle(textBox295.Text) * 100.0f < 32767.0f)
                     {
                         // Truncation after scaling can drop float rounding error. For example,
                         // 0.29 × 100 may come out just under 29 and be sent as 28.
@@ -265,11 +265,11 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    if (Convert.ToSingle(textBox312.Text) < 0.0f && Convert.ToSingle(textBox312.Text) > -32767.0f)
+                    if (Convert.ToSingle(textBox312.Text) < 0.0f && Convert.ToSingle(textBox312.Text) * 100.0f > -32767.0f)
                     {
                         mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8974L, (int)(Convert.ToSingle(textBox312.Text) * 100.0f - 256.0f));
                     }
-                    else if (Convert.ToSingle(textBox312.Text) >= 0.0f && Convert.ToSingle(textBox312.Text) < 32767.0f)
+                    else if (Convert.ToSingle(textBox312.Text) >= 0.0f && Convert.ToSingle(textBox312.Text) * 100.0f < 32767.0f)
                     {
                         mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8974L, (int)(Convert.ToSingle(textBox312.Text) * 100.0f));
                     }
@@ -541,11 +541,11 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    if (Convert.ToSingle(textBox304.Text) < 0.0f && Convert.ToSingle(textBox304.Text) > -32767.0f)
+                    if (Convert.ToSingle(textBox304.Text) < 0.0f && Convert.ToSingle(textBox304.Text) * 100.0f > -32767.0f)
                     {
                         mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8982L, (int)(Convert.ToSingle(textBox304.Text) * 100.0f - 256.0f));
                     }
-                    else if (Convert.ToSingle(textBox304.Text) >= 0.0f && Convert.ToSingle(textBox304.Text) < 32767.0f)
+                    else if (Convert.ToSingle(textBox304.Text) >= 0.0f && Convert.ToSingle(textBox304.Text) * 100.0f < 32767.0f)
                     {
                         mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8982L, (int)(Convert.ToSingle(textBox304.Text) * 100.0f));
                     }
@@ -563,11 +563,11 @@ namespace BriteVia
                 SEND();
                 if (ZYcon == 1)
                 {
-                    if (Convert.ToSingle(textBox314.Text) < 0.0f && Convert.ToSingle(textBox314.Text) > -32767.0f)
+                    if (Convert.ToSingle(textBox314.Text) < 0.0f && Convert.ToSingle(textBox314.Text) * 100.0f > -32767.0f)
                     {
                         mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8983L, (int)(Convert.ToSingle(textBox314.Text) * 100.0f - 256.0f));
                     }
-                    else if (Convert.ToSingle(textBox314.Text) >= 0.0f && Convert.ToSingle(textBox314.Text) < 32767.0f)
+                    else if (Convert.ToSingle(textBox314.Text) >= 0.0f && Convert.ToSingle(textBox314.Text) * 100.0f < 32767.0f)
                     {
                         mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8983L, (int)(Convert.ToSingle(textBox314.Text) * 100.0f));
                     }

@@ -290,10 +290,8 @@ namespace BriteVia
                     {
                         if (!(text == "P.00.00"))
                         {
-                            // This branch runs when the Chinese menu item is disabled but compares
-                            // against "ZERO". The code as written writes 0 only for that exact
-                            // label.
-                            if (text == "ZERO")
+                            // The Chinese list's zero label writes 0.
+                            if (text == "零")
                             {
                                 this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 9005L, 0);
                             }

@@ -205,12 +205,12 @@ namespace BriteVia
 				this.SEND();
 				if (this.ZYcon == 1)
 				{
-					float num = float.Parse(this.textBox347.Text);
+					float num = float.Parse(this.textBox347.Text) * 10f;
 					// Negative inputs are written as value*10 minus 256 and non-negative ones as
 					// value*10. For example, -1.5 becomes -15 - 256 = -271, while 1.5 becomes 15.
 					// The cast truncates toward zero, so 2.37 becomes 23 and -2.37 becomes -23 -
-					// 256 = -279. Values at or beyond ±32767 match neither branch, and nothing is
-					// written for them.
+					// 256 = -279. Values whose value*10 is at or beyond ±32767 match neither branch,
+					// and nothing is written for them.
 					if (num < 0f && num > -32767f)
 					{
 						this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11028L, (int)(float.Parse(this.textBox347.Text) * 10f - 256f));
@@ -711,17 +711,20 @@ namespace BriteVia
 		{
 			if (this.textBox364.Text != "")
 			{
-				// This handler calls neither SEND nor checks ZYcon before writing to register
-				// 12059. Every other field in this file does both. The value encoding matches the
-				// other unscaled fields: -5 becomes -261 and 5 stays 5.
-				float num = float.Parse(this.textBox364.Text);
-				if (num < 0f && num > -32767f)
+				this.SEND();
+				if (this.ZYcon == 1)
 				{
-					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12059L, (int)(float.Parse(this.textBox364.Text) - 256f));
-				}
-				else if (num >= 0f && num < 32767f)
-				{
-					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12059L, (int)float.Parse(this.textBox364.Text));
+					// The value encoding matches the other unscaled fields: -5 becomes -261 and 5
+					// stays 5.
+					float num = float.Parse(this.textBox364.Text);
+					if (num < 0f && num > -32767f)
+					{
+						this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12059L, (int)(float.Parse(this.textBox364.Text) - 256f));
+					}
+					else if (num >= 0f && num < 32767f)
+					{
+						this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12059L, (int)float.Parse(this.textBox364.Text));
+					}
 				}
 			}
 		}

@@ -91,11 +91,36 @@ namespace BriteVia
             return false;
         }
 
+        /// <summary>
+        /// A value or station address typed so that it does not parse (FormatException,
+        /// OverflowException) ends its event handler here, and the data error is shown in the
+        /// language in use. Any other exception gets the usual dialog.
+        /// </summary>
+        private void MainForm_ThreadException(object sender, ThreadExceptionEventArgs e)
+        {
+            if (e.Exception is FormatException || e.Exception is OverflowException)
+            {
+                if (中文ToolStripMenuItem.Enabled == false)
+                {
+                    MessageBox.Show("数据错误，请重新操作！", " 提示信息:", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+                else if (英文ToolStripMenuItem.Enabled == false)
+                {
+                    MessageBox.Show("Data error, please reoperation！", " Message:", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+            else if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort)
+            {
+                Application.Exit();
+            }
+        }
+
         private void InvaliateControl(Control control)
         {
             ControlInvalidator thred = new ControlInvalidator();
             thred.control = control;
             Thread thredControl = new Thread(new ThreadStart(thred.InvaliateControlThread));
+            thredControl.Start();
         }
         private void InitConTag(Control cons)
         {
@@ -159,6 +184,7 @@ namespace BriteVia
             // Registering the filter here is what activates PreFilterMessage. From this point on,
             // mouse-wheel messages are dropped for the whole application.
             Application.AddMessageFilter(this);
+            Application.ThreadException += MainForm_ThreadException;
             statusStrip1.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
             tool日期StripStatusLabel.Alignment = ToolStripItemAlignment.Right;
             Txbutton.FlatAppearance.BorderSize = 0;
