@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BriteVia;
+using NPOI.HSSF.UserModel;
 using Xunit;
 
 [Collection("app")]
@@ -31,10 +32,24 @@ public class CompareTests
     [Fact]
     public void Form4ShowsTwoFilesSideBySide()
     {
-        string one = Xls.Exported(app), other = Xls.Edit(app, raw => { Xls.Set(raw, 0, 2, 1234); Xls.Set(raw, 8, 1, 3); });
+        // files without the closing tab row: their last group is read all the same
+        string one = Xls.Edit(app, raw => raw.RemoveRow(raw.GetRow(37))),
+            other = Xls.Edit(app, raw => { Xls.Set(raw, 0, 2, 1234); Xls.Set(raw, 8, 1, 3); raw.RemoveRow(raw.GetRow(37)); });
+        string oneSheet = Path.Combine(app.Dir, "onesheet.xls"), broken = Path.Combine(app.Dir, "broken.xls");
+        var book = new HSSFWorkbook();
+        book.CreateSheet();
+        using (var s = File.Create(oneSheet)) book.Write(s);
+        File.WriteAllText(broken, "no workbook");
         Form4 f = Open();
         app.Do(() =>
         {
+            int n = app.Messages.Count;
+            app.FileName = oneSheet;
+            ((Button)f.Controls["Selet1button"]).PerformClick();
+            app.FileName = broken;
+            ((Button)f.Controls["Selet2button"]).PerformClick();
+            Assert.Equal(2, app.Messages.Skip(n).Count(m => m == "文件数据错误，请重新选择！"));
+
             app.FileName = one;
             ((Button)f.Controls["Selet1button"]).PerformClick();
             app.FileName = other;

@@ -182,10 +182,10 @@ public class SamplingTests
             {
                 var tree = Get<TreeView>("treeView2");
                 var select = typeof(监测Form).GetMethod("treeView2_AfterSelect", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-                foreach (int k in new[] { 2, 5 })   // a mouse click on 01.02 and 01.05
+                foreach (int k in new[] { 2, 5, 7 })   // a mouse click on 01.02 and 01.05, then the arrow keys to 01.07
                 {
                     tree.SelectedNode = tree.Nodes[0].Nodes[k];
-                    select.Invoke(form, new object[] { tree, new TreeViewEventArgs(tree.SelectedNode, TreeViewAction.ByMouse) });
+                    select.Invoke(form, new object[] { tree, new TreeViewEventArgs(tree.SelectedNode, k == 7 ? TreeViewAction.ByKeyboard : TreeViewAction.ByMouse) });
                 }
                 Get<Button>("确定button").PerformClick();
             });

@@ -54,11 +54,11 @@ namespace BriteVia
                     if (excelSheet != null)
                     {
                         //读取第二张表以下数据
-                        for (int i = 1; i < rowCount; i++)
+                        for (int i = 1; i <= rowCount; i++)
                         {
-                            // Cells are addressed as A1, A2 and so on. The loop stops one short of
-                            // the used-range count, so a used range of 10 rows reads A1 through
-                            // A9.
+                            // Cells are addressed as A1, A2 and so on, through the last row of the
+                            // used range. A last row holding only a tab adds a line that Read文本框
+                            // skips.
                             rng = excelSheet.get_Range("A" + i.ToString(), Type.Missing);      //读取A列单元格
                             string comprng = string.Empty;
                             comprng = rng.Text.ToString();                //单元格数据提取出来转化为字符串才能操作
@@ -84,9 +84,11 @@ namespace BriteVia
                 }
                 catch (Exception ex)
                 {
-                    // Open or read errors are only written to the console. Execution then falls
-                    // through to Read文本框 with whatever text was collected.
+                    // An open or read error (a missing second sheet among them) is reported like
+                    // an empty cell, and Read文本框 is not reached.
                     System.Console.WriteLine(ex.Message);
+                    Err();
+                    return;
                 }
                 finally
                 {
@@ -155,7 +157,7 @@ namespace BriteVia
                     if (excelSheet != null)
                     {
                         //读取第二张表以下数据
-                        for (int i = 1; i < rowCount; i++)
+                        for (int i = 1; i <= rowCount; i++)
                         {
                             rng = excelSheet.get_Range("A" + i.ToString(), Type.Missing);      //读取A列单元格
                             string comprng = string.Empty;
@@ -181,6 +183,9 @@ namespace BriteVia
                 catch (Exception ex)
                 {
                     System.Console.WriteLine(ex.Message);
+                    Err();
+                    Errflag = false;
+                    return;
                 }
                 finally
                 {

@@ -330,10 +330,8 @@ namespace BriteVia
             }
             else
             {
-                // This branch tests different menu texts from the ones used above ("语言/Language"
-                // and "Language/语言" rather than "中文" and "English"). The warning language follows
-                // which of these two strings the menu shows. If the text matches neither, no
-                // message appears and the window still closes.
+                // The warning language follows the same menu texts as the branch above. If the
+                // text matches neither, no message appears and the window still closes.
                 if (MainForm.form.toolStripMenuItem1.Text == "语言/Language")
                 {
                     // MessageBoxIcon.Hand shows the stop/error icon. The call blocks until the

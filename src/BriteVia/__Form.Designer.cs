@@ -253,6 +253,7 @@ namespace BriteVia
             // Unbound rows: under Mono a grid bound to a DataTable falls one row behind its Rows.Add
             // and keeps its rows on Rows.Clear, so timer1_Tick would index past the last row.
             dataGridView2.Rows.Clear();
+            i = 0;
 
             foreach (System.Windows.Forms.TreeNode node in treeView2.Nodes)
             {
