@@ -130,11 +130,12 @@ public class SamplingTests
         Assert.StartsWith("Y2: 散热器温度 35.2 35.2 ", lines[2]);
 
         // text dragged over the graph leaves it sampling
-        app.Call("zGraph1_DragEnter", null, new DragEventArgs(new DataObject(DataFormats.Text, "x"), 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+        DragEventArgs Drag(DataObject data) => new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+        app.Call("zGraph1_DragEnter", null, Drag(new DataObject(DataFormats.Text, "x")));
         Assert.True(app.Do(() => app.Form.timer1.Enabled && app.Curves().Count == 1));
 
         app.Messages.Clear();
-        var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+        var drop = Drag(new DataObject(DataFormats.FileDrop, new[] { file }));
         app.Call("zGraph1_DragEnter", null, drop);
         App.Wait(() => app.Messages.Count == 2 && app.Do(() => app.Get<Button>("启动button").Enabled), 10);
         Assert.Contains("波形数据加载完成！", app.Messages);
@@ -153,7 +154,7 @@ public class SamplingTests
         // a data file too short for a recording loads nothing
         File.WriteAllLines(file = Path.Combine(app.Dir, "short.data"), new[] { "X:  0 1", "Y1: 直流电压 540 540" });
         app.Messages.Clear();
-        app.Call("zGraph1_DragEnter", null, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.None));
+        app.Call("zGraph1_DragEnter", null, Drag(new DataObject(DataFormats.FileDrop, new[] { file })));
         Assert.Equal(new[] { "波形数据加载完成！" }, app.Messages);
         Assert.Equal(0, app.Do(() => app.Form.SampleX.Count));
     }

@@ -488,7 +488,8 @@ namespace BriteVia
                 Microsoft.Office.Interop.Excel.Workbook xlBook = xlApp.Workbooks.Add(true);
                 // The loop writes every line but the empty one after a closing line break. For
                 // example, a box with 5 lines whose text ends in a line break fills rows 1 to 4.
-                for (int count = 0; count < rowNum - (textbox.Text.EndsWith("\n") ? 1 : 0); count++)
+                int written = rowNum - (textbox.Text.EndsWith("\n") ? 1 : 0);
+                for (int count = 0; count < written; count++)
                 {
                     // Excel cells are 1-based. Incrementing i before the write puts the first line
                     // in row 1.
