@@ -8,7 +8,7 @@ namespace BriteVia
 {
     public partial class Form4 : Form
     {
-        /// <summary>The form last created; MainForm reaches it before Show (MainForm.13.cs).</summary>
+        /// <summary>The form last created; MainForm reaches it before Show (MainForm.QueryExport.cs).</summary>
         public static Form4 formCp;
         /// <summary>Set by Err() when a file could not be read; callers clear it.</summary>
         public static bool Errflag;
