@@ -1,10 +1,4 @@
 using System;
-using System.Windows.Forms;
-using System.Media;
-using System.IO.Ports;
-using Excel = Microsoft.Office.Interop.Excel;
-using ZedGraph;
-using BriteVia;
 
 namespace BriteVia
 {

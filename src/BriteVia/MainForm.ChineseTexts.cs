@@ -1,10 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using System.Resources;
-using BriteVia;
 
-using ZedGraph;
 
 namespace BriteVia
 {

@@ -2,7 +2,6 @@ namespace BriteVia
 {
     using System;
     using System.Windows.Forms;
-    using System.IO.Ports;
     using System.Text.RegularExpressions;
 
     public partial class MainForm : Form, IMessageFilter

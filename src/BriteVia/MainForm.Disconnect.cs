@@ -1,9 +1,7 @@
 namespace BriteVia
 {
-    using ComComModbus;
     using System;
     using System.Drawing;
-    using System.Threading;
     using System.Windows.Forms;
 
     public partial class MainForm : Form, IMessageFilter

@@ -1,9 +1,6 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using ZedGraph;
-using Microsoft.Office.Interop.Excel;
-using System.Net.Sockets;
 namespace BriteVia
 {
     public partial class MainForm : Form, IMessageFilter

@@ -1,13 +1,8 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.Threading;
-using System.Net.Sockets;
 using System.Drawing;
-using System.Data.SqlClient;
 
-using System.IO.Ports;
-using System.Globalization;
 
 
 namespace BriteVia

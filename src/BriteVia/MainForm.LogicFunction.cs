@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Threading;
-using System.Resources;
 
 namespace BriteVia
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZedGraph;
-using System.Net.Sockets;
 
 
 namespace BriteVia

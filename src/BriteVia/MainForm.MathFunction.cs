@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Threading;
 
 
 namespace BriteVia

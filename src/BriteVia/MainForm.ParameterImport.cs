@@ -1,26 +1,8 @@
 using
 System;
-using
-System.Collections;
-using
-System.ComponentModel;
 
 using
-System.Drawing;
-using
-System.Linq;
-using
-System.IO;
-using
 System.Windows.Forms;
-using
-System.Data;
-using
-Microsoft.Office.Interop.Excel;
-using
-System.Threading;
-using
-System.Collections.Generic;
 using
 Microsoft.Office.Interop.Excel;
 using

@@ -1,13 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Diagnostics;
-using System.Text;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using System.Collections.Generic;
-using System.IO;
-using System.Reflection;
 
 namespace BriteVia
 {

@@ -7,7 +7,6 @@ using System.Threading;
 using Application = Microsoft.Office.Interop.Excel.Application;
 using Process = System.Diagnostics.Process;
 using TextBox = System.Windows.Forms.TextBox;
-using Button = System.Windows.Forms.Button;
 namespace BriteVia
 {
     public partial class MainForm: System.Windows.Forms.Form, IMessageFilter

@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 using ZhengJuyin.UI;
-using Excel = Microsoft.Office.Interop.Excel;
 namespace BriteVia
 {
     public partial class MainForm : Form, IMessageFilter

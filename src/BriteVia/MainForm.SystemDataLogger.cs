@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ZedGraph;
-using System.Threading;
-using System.Media;
-using System.Timers;
-using Excel=Microsoft.Office.Interop.Excel;
 
 namespace BriteVia
 {

@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using System.Resources;
 using System.Threading;
 using System.Linq;
 using ComComModbus;
-using Excel = Microsoft.Office.Interop.Excel; //Excel 命名空间
 namespace BriteVia
 {
     public partial class MainForm : Form, IMessageFilter
