@@ -130,10 +130,9 @@ namespace BriteVia
             SEND();
             if (ZYcon == 1)
             {
-                string s = this.textBox116.Text;
                 // The pattern is anchored at both ends, so the text must be exactly eight 0/1
                 // characters. An empty box fails the match and shows the message.
-                if (Regex.IsMatch(s, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
+                if (Regex.IsMatch(this.textBox116.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
                     // The whole text is then read as base 2, e.g. "00000101" gives 5 and
                     // "10000000" gives 128.

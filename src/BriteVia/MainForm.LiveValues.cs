@@ -51,7 +51,7 @@ namespace BriteVia
                 // lists only grow when a quantity is selected for them, so keeping a list the same
                 // length as SampleX relies on each selector matching exactly one quantity per
                 // tick.
-                SampleX.Add((float)timerDrawI);
+                SampleX.Add(timerDrawI);
                     // The language branch is chosen by which menu item is disabled: the item for
                     // the active language is the greyed one. The waveform selectors hold display
                     // names in that language, so the names compared below must match the combo box
@@ -84,13 +84,12 @@ namespace BriteVia
                             if (mComModbus.strUpData != null && mComModbus.strUpData != "" && mComModbus.strUpData.Length == 231)
                             {
                                 string[] Data = mComModbus.strUpData.Split(',');
-                                string PowerValue1 = Data[4] + Data[5];
-                                PowerValue = PowerValue1;
+                                PowerValue = Data[4] + Data[5];
                             }
                         }
                         // The raw 16-bit word is kept as an unsigned value from 0 to 65535. It is
                         // compared with 32767 below to tell negative readings from positive ones.
-                        int a1 = (int)Int32.Parse(PowerValue, System.Globalization.NumberStyles.HexNumber);
+                        int a1 = Int32.Parse(PowerValue, System.Globalization.NumberStyles.HexNumber);
                         // Speed is only decoded when both of these labels hold text. If either is
                         // empty, the speed readouts, P01DATA[1] and any channel set to motor speed
                         // are left unchanged for this tick. That channel then gets no new point
@@ -260,11 +259,10 @@ namespace BriteVia
                             if (mComModbus.strUpData != null && mComModbus.strUpData != "" && mComModbus.strUpData.Length == 231)
                             {
                                 string[] Data = mComModbus.strUpData.Split(',');
-                                string PowerValue1 = Data[6] + Data[7];
-                                PowerValue2 = PowerValue1;
+                                PowerValue2 = Data[6] + Data[7];
                             }
                         }
-                        int a2 =(int)Int32.Parse(PowerValue2, System.Globalization.NumberStyles.HexNumber);
+                        int a2 = Int32.Parse(PowerValue2, System.Globalization.NumberStyles.HexNumber);
                         // The range test is repeated for each signed quantity because each one is
                         // parsed independently from its own token pair.
                         if(a2 > 32767)
@@ -340,11 +338,10 @@ namespace BriteVia
                             if (mComModbus.strUpData != null && mComModbus.strUpData != "" && mComModbus.strUpData.Length == 231)
                             {
                                 string[] Data = mComModbus.strUpData.Split(',');
-                                string PowerValue1 = Data[8] + Data[9];
-                                PowerValue3 = PowerValue1;
+                                PowerValue3 = Data[8] + Data[9];
                             }
                         }
-                        int a3 = (int)Int32.Parse(PowerValue3, System.Globalization.NumberStyles.HexNumber);
+                        int a3 = Int32.Parse(PowerValue3, System.Globalization.NumberStyles.HexNumber);
                         if(a3 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue3, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -406,7 +403,7 @@ namespace BriteVia
                         // of an ampere. It is not re-read on "FFFF", so all ones decodes as -0.1
                         // A.
                         string PowerValue4 = DataStr[10] + DataStr[11];
-                        int a4 = (int)Int32.Parse(PowerValue4, System.Globalization.NumberStyles.HexNumber);
+                        int a4 = Int32.Parse(PowerValue4, System.Globalization.NumberStyles.HexNumber);
                         if(a4 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue4, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -471,7 +468,7 @@ namespace BriteVia
                         // The motor current as a percentage comes from tokens 12 and 13, signed,
                         // in tenths of a percent. "03E8" is 1000, which is 100.0%.
                         string PowerValue5 = DataStr[12] + DataStr[13];
-                        int a5 = (int)Int32.Parse(PowerValue5, System.Globalization.NumberStyles.HexNumber);
+                        int a5 = Int32.Parse(PowerValue5, System.Globalization.NumberStyles.HexNumber);
                         if(a5 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue5, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -736,7 +733,7 @@ namespace BriteVia
                         // Slip frequency is the only quantity scaled by 1/100. "FF9C" is 65436,
                         // which becomes -100 and is shown as -1.00, and "0032" shows as 0.5.
                         string PowerValue13 = DataStr[28] + DataStr[29];
-                        int a13 = (int)Int32.Parse(PowerValue13, System.Globalization.NumberStyles.HexNumber);
+                        int a13 = Int32.Parse(PowerValue13, System.Globalization.NumberStyles.HexNumber);
                         if(a13 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue13, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 100.0f);
@@ -1050,7 +1047,7 @@ namespace BriteVia
                         // Motor torque comes from tokens 48 and 49, signed, in tenths of a
                         // percent. "FC18" is 64536, which becomes -1000 and is shown as -100.0%.
                         string PowerValue23 = DataStr[48] + DataStr[49];
-                        int a23 = (int)Int32.Parse(PowerValue23, System.Globalization.NumberStyles.HexNumber);
+                        int a23 = Int32.Parse(PowerValue23, System.Globalization.NumberStyles.HexNumber);
                         if(a23 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue23, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -1279,7 +1276,7 @@ namespace BriteVia
                         // The temperature rise rate comes from tokens 62 and 63, signed, in tenths
                         // of a degree.
                         string PowerValue30 = DataStr[62] + DataStr[63];
-                        int a30 = (int)Int32.Parse(PowerValue30, System.Globalization.NumberStyles.HexNumber);
+                        int a30 = Int32.Parse(PowerValue30, System.Globalization.NumberStyles.HexNumber);
                         // The test is written the other way round here, with the positive branch
                         // first, but the split at 32767 is the same as for the other signed words.
                         if(a30 <= 32767)
@@ -1388,11 +1385,10 @@ namespace BriteVia
                             if (mComModbus.strUpData != null && mComModbus.strUpData != "" && mComModbus.strUpData.Length == 231)
                             {
                                 string[] Data = mComModbus.strUpData.Split(',');
-                                string PowerValue1 = Data[4] + Data[5];
-                                PowerValue = PowerValue1;
+                                PowerValue = Data[4] + Data[5];
                             }
                         }
-                        int a1 = (int)Int32.Parse(PowerValue, System.Globalization.NumberStyles.HexNumber);
+                        int a1 = Int32.Parse(PowerValue, System.Globalization.NumberStyles.HexNumber);
                         if (label952.Text != ""&& label953.Text != "")
                         {
                             // This is the same scale switch as in the Chinese branch. Tenths of an
@@ -1532,11 +1528,10 @@ namespace BriteVia
                             if (mComModbus.strUpData != null && mComModbus.strUpData != "" && mComModbus.strUpData.Length == 231)
                             {
                                 string[] Data = mComModbus.strUpData.Split(',');
-                                string PowerValue1 = Data[6] + Data[7];
-                                PowerValue2 = PowerValue1;
+                                PowerValue2 = Data[6] + Data[7];
                             }
                         }
-                        int a2 =(int)Int32.Parse(PowerValue2, System.Globalization.NumberStyles.HexNumber);
+                        int a2 = Int32.Parse(PowerValue2, System.Globalization.NumberStyles.HexNumber);
                         if(a2 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue2, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -1606,11 +1601,10 @@ namespace BriteVia
                             if (mComModbus.strUpData != null && mComModbus.strUpData != "" && mComModbus.strUpData.Length == 231)
                             {
                                 string[] Data = mComModbus.strUpData.Split(',');
-                                string PowerValue1 = Data[8] + Data[9];
-                                PowerValue3 = PowerValue1;
+                                PowerValue3 = Data[8] + Data[9];
                             }
                         }
-                        int a3 = (int)Int32.Parse(PowerValue3, System.Globalization.NumberStyles.HexNumber);
+                        int a3 = Int32.Parse(PowerValue3, System.Globalization.NumberStyles.HexNumber);
                         if(a3 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue3, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -1670,7 +1664,7 @@ namespace BriteVia
 
                         // Motor current, signed, 1/10, with no re-read on "FFFF".
                         string PowerValue4 = DataStr[10] + DataStr[11];
-                        int a4 = (int)Int32.Parse(PowerValue4, System.Globalization.NumberStyles.HexNumber);
+                        int a4 = Int32.Parse(PowerValue4, System.Globalization.NumberStyles.HexNumber);
                         if(a4 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue4, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -1731,7 +1725,7 @@ namespace BriteVia
 
                         // Motor current percentage, signed, 1/10.
                         string PowerValue5 = DataStr[12] + DataStr[13];
-                        int a5 = (int)Int32.Parse(PowerValue5, System.Globalization.NumberStyles.HexNumber);
+                        int a5 = Int32.Parse(PowerValue5, System.Globalization.NumberStyles.HexNumber);
                         if(a5 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue5, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -1978,7 +1972,7 @@ namespace BriteVia
 
                         // Slip is again the only field scaled by 1/100, signed.
                         string PowerValue13 = DataStr[28] + DataStr[29];
-                        int a13 = (int)Int32.Parse(PowerValue13, System.Globalization.NumberStyles.HexNumber);
+                        int a13 = Int32.Parse(PowerValue13, System.Globalization.NumberStyles.HexNumber);
                         if(a13 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue13, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 100.0f);
@@ -2274,7 +2268,7 @@ namespace BriteVia
 
                         // Torque, signed, 1/10, in percent.
                         string PowerValue23 = DataStr[48] + DataStr[49];
-                        int a23 = (int)Int32.Parse(PowerValue23, System.Globalization.NumberStyles.HexNumber);
+                        int a23 = Int32.Parse(PowerValue23, System.Globalization.NumberStyles.HexNumber);
                         if(a23 > 32767)
                         {
                             float pwml = (float)((Int32.Parse(PowerValue23, System.Globalization.NumberStyles.HexNumber)-65536) * 1.0f / 10.0f);
@@ -2490,7 +2484,7 @@ namespace BriteVia
 
                         // Temperature rise rate, signed, with the positive branch written first.
                         string PowerValue30 = DataStr[62] + DataStr[63];
-                        int a30 = (int)Int32.Parse(PowerValue30, System.Globalization.NumberStyles.HexNumber);
+                        int a30 = Int32.Parse(PowerValue30, System.Globalization.NumberStyles.HexNumber);
                         if(a30 <= 32767)
                         {
                             float pwml = (float)(Int32.Parse(PowerValue30, System.Globalization.NumberStyles.HexNumber) * 1.0f/10.0f);

@@ -88,14 +88,13 @@ namespace BriteVia
                 if (!this.中文ToolStripMenuItem.Enabled)
                 {
                     string text = comboBox193.SelectedItem.ToString();
-                    string s = text;
-                    if (s != null)
+                    if (text != null)
                     {
                         // Each operation label maps to a fixed code, 0 through 6, in register
                         // 8999. The Chinese list below and the English list further down must keep
                         // the same order of codes. A label that matches no case falls out of the
                         // switch, and nothing is written.
-                        switch (s)
+                        switch (text)
                         {
                             case "加":
                                 this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 8999L, 0);
@@ -124,10 +123,9 @@ namespace BriteVia
                 else if (!this.英文ToolStripMenuItem.Enabled)
                 {
                     string text = comboBox193.SelectedItem.ToString();
-                    string s = text;
-                    if (s != null)
+                    if (text != null)
                     {
-                        switch (s)
+                        switch (text)
                         {
                             // English labels map to the same codes as the Chinese ones: Add 0, Sub
                             // 1, Min 2, Max 3, Abs 4, Mul 5, Div 6.
@@ -701,13 +699,12 @@ namespace BriteVia
             if (this.ZYcon == 1)
             {
                 string text = comboBox201.SelectedItem.ToString();
-                string s = text;
-                if (s != null)
+                if (text != null)
                 {
                     // "P.00.00.00" opens Form1 rather than Form2 and records 10753 as the pending
                     // address. The other labels write fixed codes directly. This combo box uses
                     // the same labels in both languages, so it has no language check.
-                    switch (s)
+                    switch (text)
                     {
                         case "P.00.00.00":
                             {
@@ -793,12 +790,11 @@ namespace BriteVia
             if (this.ZYcon == 1)
             {
                 string text = comboBox202.SelectedItem.ToString();
-                string s = text;
-                if (s != null)
+                if (text != null)
                 {
                     // This uses the same source list and codes as register 10753, but writes to
                     // register 10757: DI1 through DI7 map to 2048 through 2054.
-                    switch (s)
+                    switch (text)
                     {
                         case "P.00.00.00":
                             {

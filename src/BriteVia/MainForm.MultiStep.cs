@@ -19,14 +19,13 @@ namespace BriteVia
 			if (this.ZYcon == 1)
 			{
 				string text = this.comboBox209.SelectedItem.ToString();
-				string a;
-				if ((a = text) != null)
+				if (text != null)
 				{
-					if (!(a == "P.00.00.00"))
+					if (!(text == "P.00.00.00"))
 					{
-						if (!(a == "CONST.FALSE"))
+						if (!(text == "CONST.FALSE"))
 						{
-							if (a == "CONST.TRUE")
+							if (text == "CONST.TRUE")
 							{
 								// The first argument is the device address, parsed from cboAddress
 								// on every write. Text that is not an integer throws
@@ -165,16 +164,15 @@ namespace BriteVia
 			if (this.ZYcon == 1)
 			{
 				string text = this.comboBox211.SelectedItem.ToString();
-				string a;
-				if ((a = text) != null)
+				if (text != null)
 				{
-					if (!(a == "0"))
+					if (!(text == "0"))
 					{
-						if (!(a == "1"))
+						if (!(text == "1"))
 						{
-							if (!(a == "2"))
+							if (!(text == "2"))
 							{
-								if (a == "3")
+								if (text == "3")
 								{
 									this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11027L, 3);
 								}
@@ -232,14 +230,13 @@ namespace BriteVia
 			if (this.ZYcon == 1)
 			{
 				string text = this.comboBox215.SelectedItem.ToString();
-				string a;
-				if ((a = text) != null)
+				if (text != null)
 				{
-					if (!(a == "P.00.00.00"))
+					if (!(text == "P.00.00.00"))
 					{
-						if (!(a == "CONST.FALSE"))
+						if (!(text == "CONST.FALSE"))
 						{
-							if (a == "CONST.TRUE")
+							if (text == "CONST.TRUE")
 							{
 								this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12033L, 1);
 							}
@@ -277,14 +274,13 @@ namespace BriteVia
 				if (!this.中文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox216.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "单次循环并保持终值"))
+						if (!(text == "单次循环并保持终值"))
 						{
-							if (!(a == "循环方式"))
+							if (!(text == "循环方式"))
 							{
-								if (a == "单次循环并自动停机")
+								if (text == "单次循环并自动停机")
 								{
 									this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12034L, 2);
 								}
@@ -303,14 +299,13 @@ namespace BriteVia
 				else if (!this.英文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox216.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "Single"))
+						if (!(text == "Single"))
 						{
-							if (!(a == "Repeat"))
+							if (!(text == "Repeat"))
 							{
-								if (a == "Single&Stop")
+								if (text == "Single&Stop")
 								{
 									this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12034L, 2);
 								}
@@ -341,12 +336,11 @@ namespace BriteVia
 				if (!this.中文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox217.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "禁止"))
+						if (!(text == "禁止"))
 						{
-							if (a == "使能")
+							if (text == "使能")
 							{
 								this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12035L, 1);
 							}
@@ -360,12 +354,11 @@ namespace BriteVia
 				else if (!this.英文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox217.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "Disable"))
+						if (!(text == "Disable"))
 						{
-							if (a == "Enable")
+							if (text == "Enable")
 							{
 								this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12035L, 1);
 							}
@@ -939,12 +932,11 @@ namespace BriteVia
 				if (!this.中文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox213.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "禁止"))
+						if (!(text == "禁止"))
 						{
-							if (a == "使能")
+							if (text == "使能")
 							{
 								this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12290L, 1);
 							}
@@ -958,12 +950,11 @@ namespace BriteVia
 				else if (!this.英文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox213.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "Disable"))
+						if (!(text == "Disable"))
 						{
-							if (a == "Enable")
+							if (text == "Enable")
 							{
 								this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12290L, 1);
 							}
@@ -1177,12 +1168,11 @@ namespace BriteVia
 				if (!this.中文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox218.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "禁止"))
+						if (!(text == "禁止"))
 						{
-							if (a == "使能")
+							if (text == "使能")
 							{
 								this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12800L, 1);
 							}
@@ -1196,12 +1186,11 @@ namespace BriteVia
 				else if (!this.英文ToolStripMenuItem.Enabled)
 				{
 					string text = this.comboBox218.SelectedItem.ToString();
-					string a;
-					if ((a = text) != null)
+					if (text != null)
 					{
-						if (!(a == "Disable"))
+						if (!(text == "Disable"))
 						{
-							if (a == "Enable")
+							if (text == "Enable")
 							{
 								this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12800L, 1);
 							}

@@ -81,11 +81,10 @@ BriteVia {
               for (int i = 1; i < MaxRow; i++) {
                 rangeResult = wsheetRead.get_Range("A" + i,
                   Type.Missing);
-                string traceNum = string.Empty;
-                traceNum = rangeResult.Text.ToString();
-                if (rangeResult != null && traceNum != "") {
+                string cellText = rangeResult.Text.ToString();
+                if (rangeResult != null && cellText != "") {
                   textBoxDr.Text = textBoxDr.Text +
-                    traceNum + "\r\n";
+                    cellText + "\r\n";
                 } else {
                   Err();
                   dataOk = false;
@@ -147,7 +146,7 @@ BriteVia {
                   break;
                 }
                 mComModbus.PreSetKeepReg1(int.Parse(cboAddress.Text),
-                  (long)(int) TRUEAddr[j], (int) PARAM_Group[j], (int) PARAM_Group[j] *
+                  (int) TRUEAddr[j], (int) PARAM_Group[j], (int) PARAM_Group[j] *
                   2, n);
               } else {
                 Err();

@@ -488,7 +488,7 @@ namespace BriteVia
                     // in row 1.
                     i = i + 1;
                     // Each line is written with a trailing tab character appended.
-                    xlApp.Cells[i, j] = Convert.ToString(ComptextBox.Lines[count].ToString()) + "\t";
+                    xlApp.Cells[i, j] = ComptextBox.Lines[count] + "\t";
                 }
                 // xlExclusive is the save access mode, and the file format matches the .xls filter
                 // in the save dialog.

@@ -74,16 +74,16 @@ namespace BriteVia
                         case "定位控制":
                             // cboAddress is a TextBox, and Int32.Parse throws FormatException on
                             // empty or non-numeric text. That happens before any write.
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("0"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 0);
                             break;
                         case "伺服控制":
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("1"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 1);
                             break;
                         case "零伺服控制":
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("2"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 2);
                             break;
                         case "重复定位":
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("3"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 3);
                             break;
                     }
                 }
@@ -92,16 +92,16 @@ namespace BriteVia
                     switch (this.comboBox283.SelectedItem.ToString())
                     {
                         case "POS CTRL":
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("0"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 0);
                             break;
                         case "SERVO CTRL":
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("1"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 1);
                             break;
                         case "ZERO SERVO":
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("2"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 2);
                             break;
                         case "RPT POS CTRL":
-                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10240"), System.Int32.Parse("3"));
+                            mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10240, 3);
                             break;
                     }
                 }
@@ -126,13 +126,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10241");
+                         StartAddr = 10241;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10241"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10241, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10241"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10241, 1);
                          break;
                  }
              }
@@ -152,10 +152,10 @@ namespace BriteVia
                      switch (this.comboBox299.SelectedItem.ToString())
                      {
                          case "Z脉冲":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10242"), System.Int32.Parse("0"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10242, 0);
                              break;
                          case "外部DI":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10242"), System.Int32.Parse("1"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10242, 1);
                              break;
                      }
                  }
@@ -164,10 +164,10 @@ namespace BriteVia
                      switch (this.comboBox299.SelectedItem.ToString())
                      {
                          case "Zmark":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10242"), System.Int32.Parse("0"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10242, 0);
                              break;
                          case "DI":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10242"), System.Int32.Parse("1"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10242, 1);
                              break;
                      }
                  }
@@ -189,13 +189,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10243");
+                         StartAddr = 10243;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10243"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10243, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10243"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10243, 1);
                          break;
                  }
              }
@@ -215,13 +215,13 @@ namespace BriteVia
                      switch (this.comboBox301.SelectedItem.ToString())//方向
                      {
                          case "自动":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10244"), System.Int32.Parse("0"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10244, 0);
                              break;
                          case "正向":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10244"), System.Int32.Parse("1"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10244, 1);
                              break;
                          case "反向":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10244"), System.Int32.Parse("2"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10244, 2);
                              break;
                      }
                  }
@@ -230,13 +230,13 @@ namespace BriteVia
                      switch (this.comboBox301.SelectedItem.ToString())//方向
                      {
                          case "AUTO":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10244"), System.Int32.Parse("0"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10244, 0);
                              break;
                          case "FWD":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10244"), System.Int32.Parse("1"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10244, 1);
                              break;
                          case "REV":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10244"), System.Int32.Parse("2"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10244, 2);
                              break;
                      }
                  }
@@ -254,7 +254,7 @@ namespace BriteVia
                  SEND();
                  if (ZYcon == 1)
                  {
-                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10245"), (int)float.Parse(this.textBox462.Text));
+                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10245, (int)float.Parse(this.textBox462.Text));
                  }
              }
          }
@@ -272,10 +272,10 @@ namespace BriteVia
                      switch (this.comboBox302.SelectedItem.ToString())
                      {
                          case "PG脉冲输入":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10246"), System.Int32.Parse("0"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10246, 0);
                              break;
                          case "通信总线给定":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10246"), System.Int32.Parse("1"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10246, 1);
                              break;
                      }
                  }
@@ -284,10 +284,10 @@ namespace BriteVia
                      switch (this.comboBox302.SelectedItem.ToString())
                      {
                          case "PULSE":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10246"), System.Int32.Parse("0"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10246, 0);
                              break;
                          case "FIELD BUS":
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10246"), System.Int32.Parse("1"));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10246, 1);
                              break;
                      }
                  }
@@ -305,7 +305,7 @@ namespace BriteVia
                  SEND();
                  if (ZYcon == 1)
                  {
-                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10247"), (int)float.Parse(this.textBox466.Text));
+                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10247, (int)float.Parse(this.textBox466.Text));
                  }
              }
          }
@@ -323,7 +323,7 @@ namespace BriteVia
                  {
                      // Multiplication happens before the cast, so precision is kept to one decimal
                      // place only.
-                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10248"), (int)(float.Parse(this.textBox217.Text) * 10));
+                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10248, (int)(float.Parse(this.textBox217.Text) * 10));
                  }
              }
          }
@@ -342,13 +342,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10249");
+                         StartAddr = 10249;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10249"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10249, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10249"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10249, 1);
                          break;
                  }
              }
@@ -368,13 +368,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10250");
+                         StartAddr = 10250;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10250"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10250, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10250"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10250, 1);
                          break;
                  }
              }
@@ -394,13 +394,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10251");
+                         StartAddr = 10251;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10251"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10251, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10251"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10251, 1);
                          break;
                  }
              }
@@ -420,13 +420,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10252");
+                         StartAddr = 10252;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10252"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10252, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10252"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10252, 1);
                          break;
                  }
              }
@@ -446,13 +446,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10253");
+                         StartAddr = 10253;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10253"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10253, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10253"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10253, 1);
                          break;
                  }
              }
@@ -472,13 +472,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10254");
+                         StartAddr = 10254;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10254"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10254, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10254"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10254, 1);
                          break;
                  }
              }
@@ -498,13 +498,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10255");
+                         StartAddr = 10255;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10255"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10255, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10255"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10255, 1);
                          break;
                  }
              }
@@ -524,17 +524,17 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10256");
+                         StartAddr = 10256;
                          break;
                      case "CONST.FALSE":
                          // Negative entries from -32767 to -1 are sent as the value minus 256, so
                          // -10 goes out as -266 and -0.5 truncates to -256. Positive entries from
                          // 0 to 32767 are sent truncated, so 12.9 becomes 12. Anything outside
                          // ±32767 sends nothing and gives no message.
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10256"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10256, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10256"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10256, 1);
                          break;
                  }
              }
@@ -551,7 +551,7 @@ namespace BriteVia
                  SEND();
                  if (ZYcon == 1)
                  {
-                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10257"), (int)float.Parse(this.textBox297.Text));
+                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10257, (int)float.Parse(this.textBox297.Text));
                  }
              }
          }
@@ -572,7 +572,7 @@ namespace BriteVia
                          if (float.Parse(this.textBox468.Text) >= -32767)
                          {
                              // Worked number: -100 becomes (int)(-100f - 256) = -356.
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10258"), (int)(float.Parse(this.textBox468.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10258, (int)(float.Parse(this.textBox468.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox468.Text) >= 0)
@@ -580,7 +580,7 @@ namespace BriteVia
                          if (float.Parse(this.textBox468.Text) <= 32767)
                          {
                              // The cast truncates toward zero, so 32767.9 is sent as 32767.
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10258"), (int)(float.Parse(this.textBox468.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10258, (int)(float.Parse(this.textBox468.Text)));
                          }
                      }
                  }
@@ -601,14 +601,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox254.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10259"), (int)(float.Parse(this.textBox254.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10259, (int)(float.Parse(this.textBox254.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox254.Text) >= 0)
                      {
                          if (float.Parse(this.textBox254.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10259"), (int)(float.Parse(this.textBox254.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10259, (int)(float.Parse(this.textBox254.Text)));
                          }
                      }
                  }
@@ -632,14 +632,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox473.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10260"), (int)(float.Parse(this.textBox473.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10260, (int)(float.Parse(this.textBox473.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox473.Text) >= 0)
                      {
                          if (float.Parse(this.textBox473.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10260"), (int)(float.Parse(this.textBox473.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10260, (int)(float.Parse(this.textBox473.Text)));
                          }
                      }
                  }
@@ -657,14 +657,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox474.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10261"), (int)(float.Parse(this.textBox474.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10261, (int)(float.Parse(this.textBox474.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox474.Text) >= 0)
                      {
                          if (float.Parse(this.textBox474.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10261"), (int)(float.Parse(this.textBox474.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10261, (int)(float.Parse(this.textBox474.Text)));
                          }
                      }
                  }
@@ -682,14 +682,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox475.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10262"), (int)(float.Parse(this.textBox475.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10262, (int)(float.Parse(this.textBox475.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox475.Text) >= 0)
                      {
                          if (float.Parse(this.textBox475.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10262"), (int)(float.Parse(this.textBox475.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10262, (int)(float.Parse(this.textBox475.Text)));
                          }
                      }
                  }
@@ -707,14 +707,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox476.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10263"), (int)(float.Parse(this.textBox476.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10263, (int)(float.Parse(this.textBox476.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox476.Text) >= 0)
                      {
                          if (float.Parse(this.textBox476.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10263"), (int)(float.Parse(this.textBox476.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10263, (int)(float.Parse(this.textBox476.Text)));
                          }
                      }
                  }
@@ -732,14 +732,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox469.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10264"), (int)(float.Parse(this.textBox469.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10264, (int)(float.Parse(this.textBox469.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox469.Text) >= 0)
                      {
                          if (float.Parse(this.textBox469.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10264"), (int)(float.Parse(this.textBox469.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10264, (int)(float.Parse(this.textBox469.Text)));
                          }
                      }
                  }
@@ -757,14 +757,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox477.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10265"), (int)(float.Parse(this.textBox477.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10265, (int)(float.Parse(this.textBox477.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox477.Text) >= 0)
                      {
                          if (float.Parse(this.textBox477.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10265"), (int)(float.Parse(this.textBox477.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10265, (int)(float.Parse(this.textBox477.Text)));
                          }
                      }
                  }
@@ -782,14 +782,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox470.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10266"), (int)(float.Parse(this.textBox470.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10266, (int)(float.Parse(this.textBox470.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox470.Text) >= 0)
                      {
                          if (float.Parse(this.textBox470.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10266"), (int)(float.Parse(this.textBox470.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10266, (int)(float.Parse(this.textBox470.Text)));
                          }
                      }
                  }
@@ -807,14 +807,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox471.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10267"), (int)(float.Parse(this.textBox471.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10267, (int)(float.Parse(this.textBox471.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox471.Text) >= 0)
                      {
                          if (float.Parse(this.textBox471.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10267"), (int)(float.Parse(this.textBox471.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10267, (int)(float.Parse(this.textBox471.Text)));
                          }
                      }
                  }
@@ -832,14 +832,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox472.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10268"), (int)(float.Parse(this.textBox472.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10268, (int)(float.Parse(this.textBox472.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox472.Text) >= 0)
                      {
                          if (float.Parse(this.textBox472.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10268"), (int)(float.Parse(this.textBox472.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10268, (int)(float.Parse(this.textBox472.Text)));
                          }
                      }
                  }
@@ -857,14 +857,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox481.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10269"), (int)(float.Parse(this.textBox481.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10269, (int)(float.Parse(this.textBox481.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox481.Text) >= 0)
                      {
                          if (float.Parse(this.textBox481.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10269"), (int)(float.Parse(this.textBox481.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10269, (int)(float.Parse(this.textBox481.Text)));
                          }
                      }
                  }
@@ -882,14 +882,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox478.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10270"), (int)(float.Parse(this.textBox478.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10270, (int)(float.Parse(this.textBox478.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox478.Text) >= 0)
                      {
                          if (float.Parse(this.textBox478.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10270"), (int)(float.Parse(this.textBox478.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10270, (int)(float.Parse(this.textBox478.Text)));
                          }
                      }
                  }
@@ -907,14 +907,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox482.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10271"), (int)(float.Parse(this.textBox482.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10271, (int)(float.Parse(this.textBox482.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox482.Text) >= 0)
                      {
                          if (float.Parse(this.textBox482.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10271"), (int)(float.Parse(this.textBox482.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10271, (int)(float.Parse(this.textBox482.Text)));
                          }
                      }
                  }
@@ -931,14 +931,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox483.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10272"), (int)(float.Parse(this.textBox483.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10272, (int)(float.Parse(this.textBox483.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox483.Text) >= 0)
                      {
                          if (float.Parse(this.textBox483.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10272"), (int)(float.Parse(this.textBox483.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10272, (int)(float.Parse(this.textBox483.Text)));
                          }
                      }
                  }
@@ -956,14 +956,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox484.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10273"), (int)(float.Parse(this.textBox484.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10273, (int)(float.Parse(this.textBox484.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox484.Text) >= 0)
                      {
                          if (float.Parse(this.textBox484.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10273"), (int)(float.Parse(this.textBox484.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10273, (int)(float.Parse(this.textBox484.Text)));
                          }
                      }
                  }
@@ -981,14 +981,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox485.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10274"), (int)(float.Parse(this.textBox485.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10274, (int)(float.Parse(this.textBox485.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox485.Text) >= 0)
                      {
                          if (float.Parse(this.textBox485.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10274"), (int)(float.Parse(this.textBox485.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10274, (int)(float.Parse(this.textBox485.Text)));
                          }
                      }
                  }
@@ -1006,14 +1006,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox479.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10275"), (int)(float.Parse(this.textBox479.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10275, (int)(float.Parse(this.textBox479.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox479.Text) >= 0)
                      {
                          if (float.Parse(this.textBox479.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10275"), (int)(float.Parse(this.textBox479.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10275, (int)(float.Parse(this.textBox479.Text)));
                          }
                      }
                  }
@@ -1031,14 +1031,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox486.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10276"), (int)(float.Parse(this.textBox486.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10276, (int)(float.Parse(this.textBox486.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox486.Text) >= 0)
                      {
                          if (float.Parse(this.textBox486.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10276"), (int)(float.Parse(this.textBox486.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10276, (int)(float.Parse(this.textBox486.Text)));
                          }
                      }
                  }
@@ -1056,14 +1056,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox487.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10277"), (int)(float.Parse(this.textBox487.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10277, (int)(float.Parse(this.textBox487.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox487.Text) >= 0)
                      {
                          if (float.Parse(this.textBox487.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10277"), (int)(float.Parse(this.textBox487.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10277, (int)(float.Parse(this.textBox487.Text)));
                          }
                      }
                  }
@@ -1081,14 +1081,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox488.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10278"), (int)(float.Parse(this.textBox488.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10278, (int)(float.Parse(this.textBox488.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox488.Text) >= 0)
                      {
                          if (float.Parse(this.textBox488.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10278"), (int)(float.Parse(this.textBox488.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10278, (int)(float.Parse(this.textBox488.Text)));
                          }
                      }
                  }
@@ -1106,14 +1106,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox489.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10279"), (int)(float.Parse(this.textBox489.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10279, (int)(float.Parse(this.textBox489.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox489.Text) >= 0)
                      {
                          if (float.Parse(this.textBox489.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10279"), (int)(float.Parse(this.textBox489.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10279, (int)(float.Parse(this.textBox489.Text)));
                          }
                      }
                  }
@@ -1134,14 +1134,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox480.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10280"), (int)(float.Parse(this.textBox480.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10280, (int)(float.Parse(this.textBox480.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox480.Text) >= 0)
                      {
                          if (float.Parse(this.textBox480.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10280"), (int)(float.Parse(this.textBox480.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10280, (int)(float.Parse(this.textBox480.Text)));
                          }
                      }
                  }
@@ -1162,14 +1162,14 @@ namespace BriteVia
                      {
                          if (float.Parse(this.textBox490.Text) >= -32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10281"), (int)(float.Parse(this.textBox490.Text) - 256));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10281, (int)(float.Parse(this.textBox490.Text) - 256));
                          }
                      }
                      else if (float.Parse(this.textBox490.Text) >= 0)
                      {
                          if (float.Parse(this.textBox490.Text) <= 32767)
                          {
-                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10281"), (int)(float.Parse(this.textBox490.Text)));
+                             mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10281, (int)(float.Parse(this.textBox490.Text)));
                          }
                      }
                  }
@@ -1191,13 +1191,13 @@ namespace BriteVia
                          Form1 dlg1 = new Form1();
                          dlg1.Owner = this;
                          dlg1.Show();
-                         StartAddr = System.Int32.Parse("10282");
+                         StartAddr = 10282;
                          break;
                      case "CONST.FALSE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10282"), System.Int32.Parse("0"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10282, 0);
                          break;
                      case "CONST.TRUE":
-                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), System.Int32.Parse("10282"), System.Int32.Parse("1"));
+                         mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10282, 1);
                          break;
                  }
              }

@@ -71,10 +71,10 @@ namespace BriteVia
                 ptr = FindWindow(null, "提示信息:");
                 if (ptr != IntPtr.Zero)
                 {
-                    // 0x0010 is WM_CLOSE. PostMessage queues it without blocking, so the box can
+                    // PostMessage queues WM_CLOSE without blocking, so the box can
                     // be closed from the UI thread while another thread is blocked inside
                     // MessageBox.Show.
-                    PostMessage(ptr, 0x0010, IntPtr.Zero, IntPtr.Zero);
+                    PostMessage(ptr, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                 }
             }
             else if (英文ToolStripMenuItem.Enabled == false)
@@ -82,7 +82,7 @@ namespace BriteVia
                 ptr = FindWindow(null, "Message:");
                 if (ptr != IntPtr.Zero)
                 {
-                    PostMessage(ptr, 0x0010, IntPtr.Zero, IntPtr.Zero);
+                    PostMessage(ptr, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                 }
             }
         }
@@ -620,7 +620,7 @@ namespace BriteVia
                 {
                     rows = rows + 1;
                     // The trailing tab keeps Excel from parsing the line as a number or date.
-                    ws.Cells[rows, j] = System.Convert.ToString(textBoxDr.Lines[iq].ToString()) + "\t";
+                    ws.Cells[rows, j] = textBoxDr.Lines[iq] + "\t";
                 }
 
                 // 转换data runs after the raw copy, so sheet 2 holds text as read and sheet 1 holds
@@ -634,7 +634,7 @@ namespace BriteVia
                 for (int r = 0; r < rowscount; r++)
                 {
                     rows = rows + 1;
-                    string aa = System.Convert.ToString(textBoxDr.Lines[r].ToString()) + "\t";
+                    string aa = textBoxDr.Lines[r] + "\t";
                     var l = aa.Split(' ');
                     string full = null;
                     // Column A gets the first space-separated field. Column B gets fields 6 onward
@@ -684,7 +684,7 @@ namespace BriteVia
                 ptr = FindWindow(null, "提示信息:");
                 if (ptr != IntPtr.Zero)
                 {
-                    PostMessage(ptr, 0x0010, IntPtr.Zero, IntPtr.Zero);
+                    PostMessage(ptr, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                 }
                 MessageBox.Show("数据错误，请重新操作！", " 提示信息:", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
@@ -693,7 +693,7 @@ namespace BriteVia
                 ptr = FindWindow(null, "Message:");
                 if (ptr != IntPtr.Zero)
                 {
-                    PostMessage(ptr, 0x0010, IntPtr.Zero, IntPtr.Zero);
+                    PostMessage(ptr, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                 }
                 MessageBox.Show("Data error, please reoperation！", " Message:", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }

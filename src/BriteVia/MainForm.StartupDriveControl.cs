@@ -388,8 +388,8 @@ namespace BriteVia
                 // Register 0x0001 is written twice, 0x0881 first and then 0x0882. The order is
                 // kept so the drive sees the first word before the second. The buttons are toggled
                 // before the writes, whatever the link returns.
-                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x0001, (ushort)0x0881);
-                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x0001, (ushort)0x0882);
+                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x0001, 0x0881);
+                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x0001, 0x0882);
             }
 
             
@@ -403,7 +403,7 @@ namespace BriteVia
                 button3.Enabled = true;
                 // Disabling writes only 0x0881 to register 0x0001, the same first word that enable
                 // and reset send.
-                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x0001, (ushort)0x0881);
+                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x0001, 0x0881);
             }
 
         }
@@ -431,7 +431,7 @@ namespace BriteVia
 
                                 // Local mode writes 0x0010 to register 0x1C00 and locks the run
                                 // buttons, so the drive cannot be commanded from this tool.
-                                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x1C00, (ushort)0x0010);
+                                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x1C00, 0x0010);
                                 if (紧急停机.Enabled)
                                 {
                                     button4.Enabled = false;
@@ -446,8 +446,8 @@ namespace BriteVia
                                 // Remote mode writes 0x0005 to register 0x0A00 before clearing
                                 // register 0x1C00, then unlocks the run buttons. The buttons stay
                                 // locked while the emergency stop button is disabled.
-                                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x0A00, (ushort)0x0005);
-                                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x1C00, (ushort)0x0000);
+                                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x0A00, 0x0005);
+                                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x1C00, 0x0000);
                                 if (紧急停机.Enabled)
                                 {
                                     button4.Enabled = true;
@@ -487,7 +487,7 @@ namespace BriteVia
                         case "Local ctrl mode":
 
 
-                            mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x1C00, (ushort)0x0010);
+                            mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x1C00, 0x0010);
                             if (紧急停机.Enabled)
                             {
                                 button4.Enabled = false;
@@ -499,8 +499,8 @@ namespace BriteVia
 
                         case "Ext ctrl mode":
 
-                           mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x0A00, (ushort)0x0005);
-                           mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x1C00, (ushort)0x0000);
+                           mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x0A00, 0x0005);
+                           mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x1C00, 0x0000);
                             if (紧急停机.Enabled)
                             {
                                 button4.Enabled = true;
@@ -542,8 +542,8 @@ namespace BriteVia
             {
                 button4.Enabled = true;
                 button3.Enabled = true;
-                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x0001, (ushort)0x0881);
-                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), (UInt32)0x0001, (ushort)0x0981);
+                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x0001, 0x0881);
+                mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 0x0001, 0x0981);
             }
         }
 

@@ -350,11 +350,11 @@ namespace BriteVia
                                     // The same -256 offset applies to negative speed setpoints.
                                     // For example, -50 is sent as -306. Values outside the range
                                     // ±32767 are silently dropped.
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text) - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text)));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text)));
                                 }
                             }
                             else if (Ctrmode == "转矩0")
@@ -366,14 +366,14 @@ namespace BriteVia
                                     // A torque setpoint is scaled by 10 before the negative
                                     // offset. For example, -2.5 gives -25 - 256 = -281. The range
                                     // check uses the scaled value, so 4000 (40000) sends nothing.
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) * 10 - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text) * 10 - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
                                     // A positive torque setpoint is scaled by 10. For example,
                                     // 12.3 is sent as 123, and the cast truncates any further
                                     // decimals.
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) * 10));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text) * 10));
                                 }
                             }
                         }
@@ -388,11 +388,11 @@ namespace BriteVia
                                 float f = float.Parse(textBox467.Text);
                                 if (f < 0 && f > -32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text) - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text)));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text)));
                                 }
                             }
                             else if (Ctrmode == "转矩1")
@@ -401,11 +401,11 @@ namespace BriteVia
                                 float f = float.Parse(textBox467.Text) * 10;
                                 if (f < 0 && f > -32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) * 10 - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text) * 10 - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) * 10));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text) * 10));
                                 }
                             }
                         }
@@ -420,11 +420,11 @@ namespace BriteVia
                                 float f = float.Parse(textBox467.Text);
                                 if (f < 0 && f > -32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text) - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text)));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text)));
                                 }
                             }
                             else if (Ctrmode == "转矩0")
@@ -433,11 +433,11 @@ namespace BriteVia
                                 float f = float.Parse(textBox467.Text) * 10;
                                 if (f < 0 && f > -32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) * 10 - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text) * 10 - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)2, (int)(float.Parse(textBox467.Text) * 10));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 2, (int)(float.Parse(textBox467.Text) * 10));
                                 }
                             }
                         }
@@ -449,11 +449,11 @@ namespace BriteVia
                                 float f = float.Parse(textBox467.Text);
                                 if (f < 0 && f > -32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text) - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text)));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text)));
                                 }
                             }
                             else if (Ctrmode == "转矩1")
@@ -462,11 +462,11 @@ namespace BriteVia
                                 float f = float.Parse(textBox467.Text) * 10;
                                 if (f < 0 && f > -32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) * 10 - 256));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text) * 10 - 256));
                                 }
                                 else if (f >= 0 && f < 32767)
                                 {
-                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), (long)3, (int)(float.Parse(textBox467.Text) * 10));
+                                    mComModbus.PreSetValueKeepReg(int.Parse(cboAddress.Text), 3, (int)(float.Parse(textBox467.Text) * 10));
                                 }
                             }
                         }
@@ -562,22 +562,22 @@ namespace BriteVia
                 for (int i = 0; i < SampleX.Count; i++)
                 {
                     int m = (int)SampleX[i];
-                    float p = (float)Channel1Values[i];
+                    float p = Channel1Values[i];
                     Xdata = Xdata + " " + m.ToString();//整型表示
                     Y1data = Y1data + " " + p.ToString();
                     if (waveformselet2.Text != "null")
                     {
-                        float z = (float)Channel2Values[i];
+                        float z = Channel2Values[i];
                         Y2data = Y2data + " " + z.ToString();//浮点表示
                     }
                     if (waveformselet3.Text != "null")
                     {
-                        float c = (float)Channel3Values[i];
+                        float c = Channel3Values[i];
                         Y3data = Y3data + " " + c.ToString();//浮点表示
                     }
                     if (waveformselet4.Text != "null")
                     {
-                        float b = (float)Channel4Values[i];
+                        float b = Channel4Values[i];
                         Y4data = Y4data + " " + b.ToString();//浮点表示
                     }
                 }
@@ -697,10 +697,9 @@ namespace BriteVia
             // Only the first dropped path is used. Any extra files in the same drop are ignored,
             // and the data is read as a file list without checking its format first.
             string ssPath = (((Array)e.Data.GetData(DataFormats.FileDrop)).GetValue(0).ToString());
-            string str = ssPath;
             // The extension is whatever follows the last dot. For "run.1.data" that is "data", and
             // a path with no dot gives the whole path.
-            string[] array = str.Split('.');
+            string[] array = ssPath.Split('.');
             StreamReader sr = new StreamReader(File.OpenRead(ssPath), Encoding.UTF8);
             // Only an exact lowercase "data" extension is accepted. A file saved as ".DATA" goes
             // to the format-error branch.
@@ -849,7 +848,7 @@ namespace BriteVia
             }
         }
         /// <summary>
-        /// The box is found by its caption and sent 0x10, the Win32 WM_CLOSE message, so the
+        /// The box is found by its caption and sent the Win32 WM_CLOSE message, so the
         /// "loading" notice closes before the "done" notice appears. The caption text must match
         /// the one used in SleepWave.
         /// </summary>
@@ -861,7 +860,7 @@ namespace BriteVia
                 Handle = FindWindow(null, "提示信息:");
                 if (Handle != IntPtr.Zero)
                 {
-                    PostMessage(Handle, 0x10, IntPtr.Zero, IntPtr.Zero);
+                    PostMessage(Handle, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                 }
                 MessageBox.Show("波形数据加载完成！", "提示信息:");
             }
@@ -870,7 +869,7 @@ namespace BriteVia
                 Handle = FindWindow(null, "Message:");
                 if (Handle != IntPtr.Zero)
                 {
-                    PostMessage(Handle, 0x10, IntPtr.Zero, IntPtr.Zero);
+                    PostMessage(Handle, WM_CLOSE, IntPtr.Zero, IntPtr.Zero);
                 }
                 MessageBox.Show("Waveform data loading is completed!", "Message:");
             }
