@@ -5,16 +5,16 @@ namespace BriteVia
     public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.IMessageFilter
     {
         /// <summary>
-        /// Writes the selected switching-output mode to register 3335 as 0 or 1. SEND() runs before
-        /// ZYcon is checked, so the connected flag tested below is the one SEND() leaves behind.
-        /// When ZYcon is not 1, nothing is written.
+        /// Writes the selected switching-output mode to register 3335 as 0 or 1. ConfirmWrite() runs before
+        /// ConfirmResult is checked, so the answer tested below is the one ConfirmWrite() leaves behind.
+        /// When ConfirmResult is not 1, nothing is written.
         /// </summary>
         private void comboBox26_SelectedIndexChanged(object sender, EventArgs e)//IV开关量输出模式
         {
-            // Every list handler calls SEND() before the connection test, even when the selection
+            // Every list handler calls ConfirmWrite() before the answer is tested, even when the selection
             // maps to no value.
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 // The active language is the one whose menu item is disabled. Chinese is tested
                 // first. If neither item is disabled, no register is written.
@@ -60,14 +60,14 @@ namespace BriteVia
 
         /// <summary>
         /// Writes on click, so the value sent is whatever text the box holds at that moment. Empty
-        /// text skips both SEND() and the write.
+        /// text skips both ConfirmWrite() and the write.
         /// </summary>
         private void textBox77_Click(object sender, EventArgs e)//校准偏移量
         {
             if (textBox77.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     // int.Parse accepts only whole numbers. Input like "1.5" or letters throws
                     // FormatException, and digits beyond the int range throw OverflowException.
@@ -95,8 +95,8 @@ namespace BriteVia
         {
             if (textBox78.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3337, (int)(float.Parse(textBox78.Text) * 1000));//校准斜率
                 }
@@ -109,8 +109,8 @@ namespace BriteVia
         {
             if (textBox80.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3338, (int)(float.Parse(textBox80.Text) * 1000));//上限告警阈值 
                 }
@@ -123,8 +123,8 @@ namespace BriteVia
         {
             if (textBox82.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3339, (int)(float.Parse(textBox82.Text) * 1000));//上限故障阈值
                 }
@@ -136,8 +136,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox27_SelectedIndexChanged(object sender, EventArgs e)//上限动作
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -181,8 +181,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox276_SelectedIndexChanged(object sender, EventArgs e)//上限监控
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -232,8 +232,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox29_SelectedIndexChanged(object sender, EventArgs e)//校正工步
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -279,8 +279,8 @@ namespace BriteVia
         {
             if (textBox84.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox84.Text);
                     if (value < 0 && value > -32767)
@@ -301,8 +301,8 @@ namespace BriteVia
         {
             if (textBox85.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox85.Text);
                     if (value < 0 && value > -32767)
@@ -321,8 +321,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox31_SelectedIndexChanged(object sender, EventArgs e)//电压_电流选项
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -359,8 +359,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox32_SelectedIndexChanged(object sender, EventArgs e)//下限监控
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -400,8 +400,8 @@ namespace BriteVia
         {
             if (textBox86.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox86.Text);
                     if (value < 0 && value > -32767)
@@ -422,8 +422,8 @@ namespace BriteVia
         {
             if (textBox87.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3348, (int)(float.Parse(textBox87.Text) * 1000));//下限故障阈值
                 }
@@ -437,8 +437,8 @@ namespace BriteVia
         {
             if (textBox88.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3349, (int)(float.Parse(textBox88.Text) * 1000));//下限告警回差 
                 }
@@ -448,8 +448,8 @@ namespace BriteVia
         {
             if (textBox89.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3350, (int)(float.Parse(textBox89.Text) * 1000));//下限故障回差
                 }
@@ -460,8 +460,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox33_SelectedIndexChanged(object sender, EventArgs e)//下限告警_故障选项 
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -504,8 +504,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox277_SelectedIndexChanged(object sender, EventArgs e)//下限监控
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -554,8 +554,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox34_SelectedIndexChanged(object sender, EventArgs e)//校正工步
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -594,13 +594,13 @@ namespace BriteVia
             }
         }
         /// <summary>
-        /// Here SEND() runs before the empty-text check, so it is called even when the box is
-        /// empty. A write still needs non-empty text and ZYcon == 1.
+        /// Here ConfirmWrite() runs before the empty-text check, so it is called even when the box is
+        /// empty. A write still needs non-empty text and ConfirmResult == 1.
         /// </summary>
         private void textBox91_Click(object sender, EventArgs e)//正常期开始
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (textBox91.Text != "")
                 {
@@ -617,14 +617,14 @@ namespace BriteVia
             }
         }
         /// <summary>
-        /// Pairs with the start value at 3354. Empty text skips SEND().
+        /// Pairs with the start value at 3354. Empty text skips ConfirmWrite().
         /// </summary>
         private void textBox92_Click(object sender, EventArgs e)//正常期结束
         {
             if (textBox92.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox92.Text);
                     if (value < 0 && value > -32767)
@@ -643,8 +643,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox35_SelectedIndexChanged(object sender, EventArgs e)//电压_电流选项
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -681,8 +681,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox36_SelectedIndexChanged(object sender, EventArgs e)//下限监控
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -721,8 +721,8 @@ namespace BriteVia
         {
             if (textBox93.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox93.Text);
                     if (value < 0 && value > -32767)
@@ -743,8 +743,8 @@ namespace BriteVia
         {
             if (textBox94.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3359, (int)(float.Parse(textBox94.Text) * 1000));//下限故障阈值
                 }
@@ -758,8 +758,8 @@ namespace BriteVia
         {
             if (textBox95.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox95.Text);
                     if (value >= 0 && value <= 65535)
@@ -776,8 +776,8 @@ namespace BriteVia
         {
             if (textBox96.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox96.Text);
                     if (value >= 0 && value <= 65535)
@@ -794,8 +794,8 @@ namespace BriteVia
         {
             if (textBox97.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox97.Text);
                     if (value < 0 && value > -32767)
@@ -817,8 +817,8 @@ namespace BriteVia
         {
             if (textBox98.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox98.Text);
                     if (value < 0 && value > -32767)
@@ -837,8 +837,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox37_SelectedIndexChanged(object sender, EventArgs e)//开关量输出模式
         {
-            SEND();
-            if (ZYcon == 1)//已连接
+            ConfirmWrite();
+            if (ConfirmResult == 1)//已确认
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -878,8 +878,8 @@ namespace BriteVia
         {
             if (textBox99.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox99.Text);
                     if (value < 0 && value > -32767)
@@ -901,8 +901,8 @@ namespace BriteVia
         {
             if (textBox100.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 3366, (int)(float.Parse(textBox100.Text) * 1000));//压力的更改
                 }
@@ -917,8 +917,8 @@ namespace BriteVia
         {
             if (textBox101.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox101.Text);
                     if (value >= 0 && value <= 65535)
@@ -932,8 +932,8 @@ namespace BriteVia
         {
             if (textBox102.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox102.Text);
                     if (value >= 0 && value <= 65535)
@@ -951,8 +951,8 @@ namespace BriteVia
         {
             if (textBox128.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox128.Text);
                     if (value >= 0 && value <= 65535)
@@ -966,8 +966,8 @@ namespace BriteVia
         {
             if (textBox103.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox103.Text);
                     if (value >= 0 && value <= 65535)
@@ -985,8 +985,8 @@ namespace BriteVia
         {
             if (textBox129.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox129.Text);
                     if (value >= 0 && value <= 65535)
@@ -1000,8 +1000,8 @@ namespace BriteVia
         {
             if (textBox104.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox104.Text);
                     if (value >= 0 && value <= 65535)
@@ -1015,8 +1015,8 @@ namespace BriteVia
         {
             if (textBox105.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox105.Text);
                     if (value >= 0 && value <= 65535)
@@ -1033,8 +1033,8 @@ namespace BriteVia
         {
             if (textBox130.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox130.Text);
                     if (value >= 0 && value <= 65535)
@@ -1048,8 +1048,8 @@ namespace BriteVia
         {
             if (textBox106.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox106.Text);
                     if (value >= 0 && value <= 65535)
@@ -1063,8 +1063,8 @@ namespace BriteVia
         {
             if (textBox107.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox107.Text);
                     if (value >= 0 && value <= 65535)
@@ -1078,8 +1078,8 @@ namespace BriteVia
         {
             if (textBox108.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox108.Text);
                     if (value >= 0 && value <= 65535)
@@ -1093,8 +1093,8 @@ namespace BriteVia
         {
             if (textBox109.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox109.Text);
                     if (value >= 0 && value <= 65535)
@@ -1111,8 +1111,8 @@ namespace BriteVia
         {
             if (textBox131.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox131.Text);
                     if (value >= 0 && value <= 65535)
@@ -1127,8 +1127,8 @@ namespace BriteVia
         {
             if (textBox110.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox110.Text);
                     if (value >= 0 && value <= 65535)
@@ -1143,8 +1143,8 @@ namespace BriteVia
         {
             if (textBox132.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox132.Text);
                     if (value >= 0 && value <= 65535)
@@ -1159,8 +1159,8 @@ namespace BriteVia
         {
             if (textBox111.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox111.Text);
                     if (value >= 0 && value <= 65535)
@@ -1178,8 +1178,8 @@ namespace BriteVia
         {
             if (textBox112.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)//已连接
+                ConfirmWrite();
+                if (ConfirmResult == 1)//已确认
                 {
                     int value = int.Parse(textBox112.Text);
                     if (value >= 0 && value <= 65535)

@@ -12907,8 +12907,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox430.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+18, (Int32)Single.Parse(textBox430.Text));
 				}
@@ -12918,8 +12918,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox433.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+21, (Int32)Single.Parse(textBox433.Text));
 				}
@@ -12929,8 +12929,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox435.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+23, (Int32)Single.Parse(textBox435.Text));
 				}
@@ -12938,8 +12938,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox253_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -12971,8 +12971,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox441.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				Int32 A;
 				A=Int32.Parse(textBox441.Text);
@@ -12985,8 +12985,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox254_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if (ZYcon == 1)
+			ConfirmWrite();
+				if (ConfirmResult == 1)
 				{
 					Form2 f2;
 				if (this.中文ToolStripMenuItem.Enabled == false)
@@ -13025,8 +13025,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox453.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+1, (Int32)(Single.Parse(textBox453.Text)*10));
 				}
@@ -13034,8 +13034,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox256_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if (ZYcon == 1)
+			ConfirmWrite();
+				if (ConfirmResult == 1)
 				{
 				Form2 f2;
 				if (this.中文ToolStripMenuItem.Enabled == false)
@@ -13074,8 +13074,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox420.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+13, (Int32)(Single.Parse(textBox420.Text)*10));
 				}
@@ -13085,8 +13085,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox458.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+14, (Int32)Single.Parse(textBox458.Text));
 				}
@@ -13094,8 +13094,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox257_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13127,8 +13127,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox432.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+0, (Int32)(Single.Parse(textBox432.Text)));
 				}
@@ -13138,8 +13138,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox437.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+1, (Int32)(Single.Parse(textBox437.Text)*100));
 				}
@@ -13149,8 +13149,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox438.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+2, (Int32)(Single.Parse(textBox438.Text)*100));
 				}
@@ -13160,8 +13160,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox439.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+3, (Int32)(Single.Parse(textBox439.Text)*100));
 				}
@@ -13171,8 +13171,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox440.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+4, (Int32)(Single.Parse(textBox440.Text)*100));
 				}
@@ -13182,8 +13182,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox442.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+5, (Int32)(Single.Parse(textBox442.Text)*10));
 				}
@@ -13191,8 +13191,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox258_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13222,8 +13222,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox259_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13259,8 +13259,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox260_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13290,8 +13290,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox262_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-			if (ZYcon == 1)
+			ConfirmWrite();
+			if (ConfirmResult == 1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13327,8 +13327,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox263_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13360,8 +13360,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox436.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+11, (Int32)Single.Parse(textBox436.Text));
 				}
@@ -13371,8 +13371,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox431.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				Single R;
 				R=Single.Parse(textBox431.Text);
@@ -13391,8 +13391,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox434.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+13, (Int32)Single.Parse(textBox434.Text));
 				}
@@ -13400,8 +13400,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox264_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13475,8 +13475,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox443.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+15, (Int32)Single.Parse(textBox443.Text));
 				}
@@ -13486,8 +13486,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox445.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+16, (Int32)Single.Parse(textBox445.Text));
 				}
@@ -13497,8 +13497,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox446.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+17, (Int32)Single.Parse(textBox446.Text));
 				}
@@ -13508,8 +13508,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox447.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+18, (Int32)(Single.Parse(textBox447.Text)*10));
 				}
@@ -13519,8 +13519,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox448.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+0, (Int32)Single.Parse(textBox448.Text));
 				}
@@ -13530,8 +13530,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox449.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+1, (Int32)Single.Parse(textBox449.Text));
 				}
@@ -13539,8 +13539,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox265_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13570,8 +13570,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox266_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13601,8 +13601,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox267_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13634,8 +13634,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox450.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+5, (Int32)Single.Parse(textBox450.Text));
 				}
@@ -13645,8 +13645,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox451.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+6, (Int32)Single.Parse(textBox451.Text));
 				}
@@ -13654,8 +13654,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		}
 		private void comboBox268_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			SEND();
-				if(ZYcon==1)
+			ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				if (this.中文ToolStripMenuItem.Enabled == false)
 				{
@@ -13687,8 +13687,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox452.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+0, (Int32)Single.Parse(textBox452.Text));
 				}
@@ -13698,8 +13698,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox454.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+1, (Int32)(Single.Parse(textBox454.Text)*10));
 				}
@@ -13709,8 +13709,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox457.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+2, (Int32)(Single.Parse(textBox457.Text)*1000));
 				}
@@ -13720,8 +13720,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox456.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+3, (Int32)(Single.Parse(textBox456.Text)*1000));
 				}
@@ -13731,8 +13731,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox459.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+4, (Int32)(Single.Parse(textBox459.Text)*10));
 				}
@@ -13742,8 +13742,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox455.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+5, (Int32)(Single.Parse(textBox455.Text)*10));
 				}
@@ -13753,8 +13753,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox460.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+0, (Int32)(Single.Parse(textBox460.Text)*100));
 				}
@@ -13764,8 +13764,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox461.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+1, (Int32)Single.Parse(textBox461.Text));
 				}
@@ -13775,8 +13775,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox464.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+2, (Int32)(Single.Parse(textBox464.Text)*10));
 				}
@@ -13786,8 +13786,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox463.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+3, (Int32)Single.Parse(textBox463.Text));
 				}
@@ -13797,8 +13797,8 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 		{
 			if (textBox465.Text != "")
 			{
-				SEND();
-				if(ZYcon==1)
+				ConfirmWrite();
+				if(ConfirmResult==1)
 				{
 				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+4, (Int32)Single.Parse(textBox465.Text));
 				}

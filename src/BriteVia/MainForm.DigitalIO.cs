@@ -29,22 +29,22 @@ namespace BriteVia
         private ComboBox comboBox43;
         private ComboBox comboBox45;
         /// <summary>
-        /// Every handler calls SEND() first and then reads this field. Registers are written only
-        /// when it equals 1 after that call, so SEND() must stay ahead of the check.
+        /// Every handler calls ConfirmWrite() first and then reads this field. Registers are written only
+        /// when it equals 1 after that call, so ConfirmWrite() must stay ahead of the check.
         /// </summary>
-        public int ZYcon = 0;
+        public int ConfirmResult = 0;
 
         //通信类ComModubs的调用
 
         //---------------------------------------DI01
         private void textBox133_Click(object sender, EventArgs e)
         {
-            // An empty box is skipped before SEND() runs, so nothing at all happens on empty
-            // input. Compare textBox125, which calls SEND() before its own empty check.
+            // An empty box is skipped before ConfirmWrite() runs, so nothing at all happens on empty
+            // input. Compare textBox125, which calls ConfirmWrite() before its own empty check.
             if (this.textBox133.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // Int32.Parse throws on text that is not a plain integer, such as "12a" or
                     // "1.5". The range test below only runs after a successful parse.
@@ -65,8 +65,8 @@ namespace BriteVia
         {
             if (this.textBox134.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     int setval = Int32.Parse(this.textBox134.Text);
                     if (setval >= 0 && setval <= 65535)
@@ -80,8 +80,8 @@ namespace BriteVia
         {
             if (this.textBox113.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     int setval = Int32.Parse(this.textBox113.Text);
                     if (setval >= 0 && setval <= 65535)
@@ -95,8 +95,8 @@ namespace BriteVia
         {
             if (this.textBox114.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     int setval = Int32.Parse(this.textBox114.Text);
                     if (setval >= 0 && setval <= 65535)
@@ -110,8 +110,8 @@ namespace BriteVia
         {
             if (this.textBox115.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     int setval = Int32.Parse(this.textBox115.Text);
                     if (setval >= 0 && setval <= 65535)
@@ -123,12 +123,12 @@ namespace BriteVia
         }
         /// <summary>
         /// DI06 differs from DI01-DI05: the value is a bit mask typed as binary text, not a decimal
-        /// number, and SEND() runs even when the box is empty.
+        /// number, and ConfirmWrite() runs even when the box is empty.
         /// </summary>
         private void textBox116_Click(object sender, EventArgs e) //DI06
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // The pattern is anchored at both ends, so the text must be exactly eight 0/1
                 // characters. An empty box fails the match and shows the message.
@@ -143,8 +143,8 @@ namespace BriteVia
         }
         private void textBox135_Click(object sender, EventArgs e) //DI07
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (Regex.IsMatch(this.textBox135.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
@@ -159,8 +159,8 @@ namespace BriteVia
         /// </summary>
         private void textBox117_Click(object sender, EventArgs e) //DI08
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (Regex.IsMatch(this.textBox117.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
@@ -181,8 +181,8 @@ namespace BriteVia
         /// </summary>
         private void textBox118_Click(object sender, EventArgs e) //DI09
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (Regex.IsMatch(this.textBox118.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
@@ -196,8 +196,8 @@ namespace BriteVia
         /// </summary>
         private void textBox119_Click(object sender, EventArgs e) //DI10
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (Regex.IsMatch(this.textBox119.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
@@ -211,8 +211,8 @@ namespace BriteVia
         /// </summary>
         private void textBox137_Click(object sender, EventArgs e) //DI11
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (Regex.IsMatch(this.textBox137.Text, @"^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
                 {
@@ -225,8 +225,8 @@ namespace BriteVia
         //-------------------------------------DI ENABLE
         private void comboBox48_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // The menu item for the language now on screen is disabled. So a disabled Chinese
                 // item means the combo holds Chinese labels, and the matching switch below is
@@ -292,8 +292,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox38_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {
@@ -348,8 +348,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox39_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {
@@ -402,8 +402,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox40_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {
@@ -456,8 +456,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox41_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {
@@ -486,8 +486,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox42_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {
@@ -512,13 +512,13 @@ namespace BriteVia
             }
         }
         /// <summary>
-        /// Decimal value for register 3619. Unlike the other number boxes, SEND() runs before the
+        /// Decimal value for register 3619. Unlike the other number boxes, ConfirmWrite() runs before the
         /// empty check, so it runs even on empty input.
         /// </summary>
         private void textBox125_Click(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (this.textBox125.Text != "")
                 {
@@ -537,8 +537,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox49_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {
@@ -564,8 +564,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox43_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {
@@ -589,14 +589,14 @@ namespace BriteVia
             }
         }
         /// <summary>
-        /// Decimal value for register 3622. Empty input is skipped before SEND(), as for DI01-DI05.
+        /// Decimal value for register 3622. Empty input is skipped before ConfirmWrite(), as for DI01-DI05.
         /// </summary>
         private void textBox127_Click(object sender, EventArgs e)
         {
             if (this.textBox127.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // Int32.Parse throws on non-integer text. Values outside 0..65535 are skipped
                     // without a message.
@@ -613,8 +613,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox45_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (!中文ToolStripMenuItem.Enabled)
                 {

@@ -60,10 +60,10 @@ namespace BriteVia
         /// </summary>
         private void comboBox219_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // SEND() runs before ZYcon is tested. Whatever ZYcon holds when SEND() returns decides
+            // ConfirmWrite() runs before ConfirmResult is tested. Whatever ConfirmResult holds when ConfirmWrite() returns decides
             // whether the write below goes out, so the two must stay in this order.
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // Chinese is tested first, so if both menu items were disabled, only the Chinese
                 // strings would be matched.
@@ -72,7 +72,7 @@ namespace BriteVia
                     // SelectedItem is null when the selection is cleared (SelectedIndex -1), and
                     // ToString() on it then throws NullReferenceException. Setting SelectedIndex
                     // from code also raises this event, so such a change writes the register too
-                    // when ZYcon is 1.
+                    // when ConfirmResult is 1.
                     switch (comboBox219.SelectedItem.ToString())
                     {
                         case "无动作":
@@ -118,12 +118,12 @@ namespace BriteVia
         /// </summary>
         private void textBox397_Click(object sender, EventArgs e)
         {
-            // Empty text skips everything, including SEND(). Whitespace or other non-numeric text
+            // Empty text skips everything, including ConfirmWrite(). Whitespace or other non-numeric text
             // still reaches float.Parse, which throws FormatException.
             if (textBox397.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // The value is scaled by 10 and cast to int, which truncates toward zero.
                     // "12.5" sends 125, "12.34" sends 123 (123.4 truncated), and "-1.25" sends
@@ -142,8 +142,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox220_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -209,8 +209,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox212_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -257,8 +257,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox214_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -306,8 +306,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox221_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -354,8 +354,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox222_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -402,8 +402,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox223_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -450,8 +450,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox224_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -498,8 +498,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox225_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -546,8 +546,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox226_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -594,8 +594,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox227_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -644,8 +644,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox228_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -694,8 +694,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox229_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -744,8 +744,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox230_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -794,8 +794,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox231_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -844,8 +844,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox232_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -894,8 +894,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox233_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
 
                 if (中文ToolStripMenuItem.Enabled == false)
@@ -945,8 +945,8 @@ namespace BriteVia
         private void comboBox234_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -991,8 +991,8 @@ namespace BriteVia
         private void comboBox235_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -1036,8 +1036,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox236_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -1081,8 +1081,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox237_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -1127,8 +1127,8 @@ namespace BriteVia
         private void comboBox238_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -1172,8 +1172,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox239_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -1218,8 +1218,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox240_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {

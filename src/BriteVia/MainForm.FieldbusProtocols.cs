@@ -7,17 +7,17 @@ namespace BriteVia
     {
 
         /// <summary>
-        /// Every handler in this file follows the same order. It calls SEND() first, then writes
-        /// only while ZYcon equals 1. The slave station comes from int.Parse(cboAddress.Text), so a
+        /// Every handler in this file follows the same order. It calls ConfirmWrite() first, then writes
+        /// only while ConfirmResult equals 1. The slave station comes from int.Parse(cboAddress.Text), so a
         /// non-numeric address throws before anything is written.
         /// </summary>
         private void comboBox241_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            // When ZYcon is not 1, the selection changes on screen but no register write follows.
-            if (ZYcon == 1)
+            // When ConfirmResult is not 1, the selection changes on screen but no register write follows.
+            if (ConfirmResult == 1)
             {
                 // Items are matched by their displayed text. The Chinese list is matched while
                 // 中文ToolStripMenuItem is disabled, and the English list while 英文ToolStripMenuItem
@@ -68,9 +68,9 @@ namespace BriteVia
         private void comboBox242_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -111,9 +111,9 @@ namespace BriteVia
         private void comboBox243_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -154,9 +154,9 @@ namespace BriteVia
 
         private void comboBox244_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -196,9 +196,9 @@ namespace BriteVia
             // "1.5" still makes int.Parse throw a FormatException.
             if (textBox398.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     // The range is checked on the int value. The value sent is parsed again as a
                     // float and truncated, which gives the same number for any text int.Parse
@@ -214,9 +214,9 @@ namespace BriteVia
 
         private void comboBox245_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
+            ConfirmWrite();
             
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 // The baud item index is written, not the rate. For example, "19200" writes 2 and
                 // "921600" writes 8. Reordering the cases must keep each code with its rate.
@@ -255,9 +255,9 @@ namespace BriteVia
 
         private void comboBox246_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
+            ConfirmWrite();
 
-             if (ZYcon == 1)
+             if (ConfirmResult == 1)
              {
                 // The frame format is written as the leading digit of the item text, 0 to 3. The
                 // case strings must match the combo items character for character, including
@@ -283,9 +283,9 @@ namespace BriteVia
         private void comboBox247_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -319,9 +319,9 @@ namespace BriteVia
         private void comboBox248_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -364,11 +364,11 @@ namespace BriteVia
         {
             if (textBox393.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
                 // There is no range check on this field. float.Parse accepts decimals, and the
                 // cast truncates toward zero, so "12.7" sends 12 and "-0.9" sends 0.
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13062, (int)float.Parse(textBox393.Text));
             }
         }
@@ -377,9 +377,9 @@ namespace BriteVia
         {
             if (textBox392.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13063, (int)float.Parse(textBox392.Text));
             }
         }
@@ -388,9 +388,9 @@ namespace BriteVia
         {
             if (textBox396.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox396.Text);
                     // Same 0..247 bound as textBox398, for register 13064. Out-of-range input is
@@ -406,9 +406,9 @@ namespace BriteVia
 
             if (textBox382.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox382.Text);
                     // Register 13312 = 52 * 256 + 0 starts another block, and it takes 0..127
@@ -421,9 +421,9 @@ namespace BriteVia
 
         private void comboBox250_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 // The bit rate is sent as an index from 0 ("10k bps") to 8 ("1M bps"), in the
                 // order of the cases.
@@ -463,9 +463,9 @@ namespace BriteVia
         private void comboBox251_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -500,9 +500,9 @@ namespace BriteVia
         private void comboBox249_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -537,9 +537,9 @@ namespace BriteVia
         {
             if (textBox394.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox394.Text);
                     // Same 0..127 bound as textBox382. The value goes to register 13316.
@@ -553,9 +553,9 @@ namespace BriteVia
         {
             if (textBox395.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13317, (int)float.Parse(textBox395.Text));
             }
         }
@@ -565,9 +565,9 @@ namespace BriteVia
 
             if (textBox399.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox399.Text);
                     // Registers 13318 to 13335 alternate. The even-offset fields here are bounded
@@ -582,10 +582,10 @@ namespace BriteVia
         {
             if (textBox400.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
                 // Unbounded field, with the same float truncation as textBox393.
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13319, (int)float.Parse(textBox400.Text));
             }
         }
@@ -595,9 +595,9 @@ namespace BriteVia
 
             if (textBox401.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox401.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -610,9 +610,9 @@ namespace BriteVia
         {
             if (textBox402.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13321, (int)float.Parse(textBox402.Text));
             }
         }
@@ -622,9 +622,9 @@ namespace BriteVia
 
             if (textBox403.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox403.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -637,9 +637,9 @@ namespace BriteVia
         {
             if (textBox404.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13323, (int)float.Parse(textBox404.Text));
             }
         }
@@ -649,9 +649,9 @@ namespace BriteVia
 
             if (textBox405.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox405.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -663,9 +663,9 @@ namespace BriteVia
         private void comboBox261_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -703,9 +703,9 @@ namespace BriteVia
 
             if (textBox406.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox406.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -718,9 +718,9 @@ namespace BriteVia
         {
             if (textBox407.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13327, (int)float.Parse(textBox407.Text));
             }
         }
@@ -729,9 +729,9 @@ namespace BriteVia
         {
             if (textBox408.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13328, (int)float.Parse(textBox408.Text));
             }
         }
@@ -741,9 +741,9 @@ namespace BriteVia
 
             if (textBox409.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox409.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -756,9 +756,9 @@ namespace BriteVia
         {
             if (textBox410.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13330, (int)float.Parse(textBox410.Text));
             }
         }
@@ -768,9 +768,9 @@ namespace BriteVia
 
             if (textBox411.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox411.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -784,9 +784,9 @@ namespace BriteVia
 
             if (textBox412.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13332, (int)float.Parse(textBox412.Text));
             }
         }
@@ -796,9 +796,9 @@ namespace BriteVia
 
             if (textBox413.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox413.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -811,9 +811,9 @@ namespace BriteVia
         {
             if (textBox414.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13334, (int)float.Parse(textBox414.Text));
             }
 
@@ -824,9 +824,9 @@ namespace BriteVia
 
             if (textBox415.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox415.Text);
                     if (e1 <= 255 && e1 >= 0)
@@ -840,9 +840,9 @@ namespace BriteVia
 
             if (textBox416.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                 {
                     int e1 = int.Parse(textBox416.Text);
                     // Register 13824 = 54 * 256 + 0 begins another block. Its address range is
@@ -855,9 +855,9 @@ namespace BriteVia
 
         private void comboBox252_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 // Index 0 ("9.6k bps") through 9 ("12M bps"). This list has ten entries, while the
                 // one above has nine.
@@ -904,18 +904,18 @@ namespace BriteVia
         {
             if (textBox417.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13826, (int)float.Parse(textBox417.Text));
             }
         }
 
         private void comboBox255_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -963,10 +963,10 @@ namespace BriteVia
         private void textBox418_Click(object sender, EventArgs e)
         {
 
-            // SEND() runs before the format check here, so it runs even when the text is rejected.
-            SEND();
+            // ConfirmWrite() runs before the format check here, so it runs even when the text is rejected.
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
 
                 // Exactly sixteen characters, each 0 or 1. An empty box fails the match and shows
@@ -990,9 +990,9 @@ namespace BriteVia
         private void textBox419_Click(object sender, EventArgs e)
         {
 
-            SEND();
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
 
                 if (Regex.IsMatch(textBox419.Text, "^[0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1][0-1]$"))
@@ -1012,10 +1012,10 @@ namespace BriteVia
         {
             if (textBox421.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
                 // Registers 13832 to 13841 are written unbounded from float text truncated to int.
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13832, (int)float.Parse(textBox421.Text));
             }
         }
@@ -1024,9 +1024,9 @@ namespace BriteVia
         {
             if (textBox422.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13833, (int)float.Parse(textBox422.Text));
             }
         }
@@ -1035,9 +1035,9 @@ namespace BriteVia
         {
             if (textBox423.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13834, (int)float.Parse(textBox423.Text));
             }
         }
@@ -1046,9 +1046,9 @@ namespace BriteVia
         {
             if (textBox424.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13835, (int)float.Parse(textBox424.Text));
             }
         }
@@ -1057,9 +1057,9 @@ namespace BriteVia
         {
             if (textBox425.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13836, (int)float.Parse(textBox425.Text));
             }
         }
@@ -1068,9 +1068,9 @@ namespace BriteVia
         {
             if (textBox426.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13837, (int)float.Parse(textBox426.Text));
             }
         }
@@ -1079,9 +1079,9 @@ namespace BriteVia
         {
             if (textBox444.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13838, (int)float.Parse(textBox444.Text));
             }
         }
@@ -1089,13 +1089,13 @@ namespace BriteVia
         private void textBox427_Click(object sender, EventArgs e)
         {
 
-            // SEND() runs before the empty check in this handler, unlike the neighbouring fields,
-            // so an empty box still triggers SEND().
-            SEND();
+            // ConfirmWrite() runs before the empty check in this handler, unlike the neighbouring fields,
+            // so an empty box still triggers ConfirmWrite().
+            ConfirmWrite();
 
-            if (ZYcon == 1)
+            if (ConfirmResult == 1)
             {
-                // Because the empty check comes after SEND() and the ZYcon test, a blank box skips
+                // Because the empty check comes after ConfirmWrite() and the ConfirmResult test, a blank box skips
                 // only the register write.
                 if (textBox427.Text != "")
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13839, (int)float.Parse(textBox427.Text));
@@ -1106,9 +1106,9 @@ namespace BriteVia
         {
             if (textBox428.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13840, (int)float.Parse(textBox428.Text));
             }
         }
@@ -1117,9 +1117,9 @@ namespace BriteVia
         {
             if (textBox429.Text != "")
             {
-                SEND();
+                ConfirmWrite();
 
-                if (ZYcon == 1)
+                if (ConfirmResult == 1)
                     mComModbus.PreSetKeepReg(int.Parse(cboAddress.Text), 13841, (int)float.Parse(textBox429.Text));
             }
         }

@@ -37,10 +37,10 @@ namespace BriteVia
         /// </summary>
         private void comboBox164_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // SEND runs before every write, and ZYcon is read only after SEND returns. Nothing is
-            // written unless ZYcon is 1 at that point. Every handler here keeps this order.
-            SEND();
-            if (ZYcon == 1)
+            // ConfirmWrite runs before every write, and ConfirmResult is read only after ConfirmWrite returns. Nothing is
+            // written unless ConfirmResult is 1 at that point. Every handler here keeps this order.
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // The menu item of the active language is the disabled one. Chinese is tested
                 // first, and if both items are enabled nothing is written. Case labels must match
@@ -108,8 +108,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox165_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // SelectedItem is null when the selection is cleared to index -1, and ToString
                 // then throws NullReferenceException. The same holds for every combo handler here.
@@ -168,8 +168,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox166_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox166.SelectedItem.ToString())
                 {
@@ -217,8 +217,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox167_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox167.SelectedItem.ToString())
                 {
@@ -267,8 +267,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox168_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -326,8 +326,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox169_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox169.SelectedItem.ToString())
                 {
@@ -375,8 +375,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox170_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox170.SelectedItem.ToString())
                 {
@@ -424,8 +424,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox171_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox171.SelectedItem.ToString())
                 {
@@ -473,8 +473,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox172_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -532,8 +532,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox173_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox173.SelectedItem.ToString())
                 {
@@ -582,13 +582,13 @@ namespace BriteVia
         /// </summary>
         private void textBox294_Click(object sender, EventArgs e)
         {
-            // Empty text skips both SEND and the write. Any other text that float.Parse rejects
+            // Empty text skips both ConfirmWrite and the write. Any other text that float.Parse rejects
             // throws FormatException inside the handler. float.Parse follows the current Windows
             // culture, so whether "1,5" or "1.5" is accepted depends on the regional settings.
             if (textBox294.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // One decimal place is kept by scaling by 10 and truncating toward zero. For
                     // example 12.34 is sent as 123, and -0.05 is sent as 0.
@@ -602,8 +602,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox174_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox174.SelectedItem.ToString())
                 {
@@ -650,8 +650,8 @@ namespace BriteVia
         {
             if (textBox299.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // This register uses the same ×10 encoding as 8760, so 12.34 is sent as 123.
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 8763, (Int32)(float.Parse(textBox299.Text) * 10));
@@ -664,8 +664,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox175_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox175.SelectedItem.ToString())
                 {
@@ -712,8 +712,8 @@ namespace BriteVia
         {
             if (textBox301.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // This register uses the same ×10 encoding as 8760.
                     mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 8766, (Int32)(float.Parse(textBox301.Text) * 10));
@@ -727,8 +727,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox180_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -777,8 +777,8 @@ namespace BriteVia
         {
             if (textBox307.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // T is used only for the range test. Each write below parses the same text
                     // again with the same culture rules, so both parses agree.
@@ -809,8 +809,8 @@ namespace BriteVia
         {
             if (textBox321.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     float T = float.Parse(textBox321.Text);
                     // These bounds match the 8962 handler: the value must lie strictly inside
@@ -836,8 +836,8 @@ namespace BriteVia
         {
             if (textBox308.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     float T = float.Parse(textBox308.Text) * 10;
                     // The bounds test the value after the ×10 scaling below. For example 5000
@@ -865,8 +865,8 @@ namespace BriteVia
         {
             if (textBox309.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     float T = float.Parse(textBox309.Text) * 10;
                     // As with 8964, the bounds apply to the scaled entry.
@@ -889,8 +889,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox179_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -926,8 +926,8 @@ namespace BriteVia
         {
             if (textBox300.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // There is no scaling here: the entry is truncated to a whole number, so 7.9
                     // is sent as 7.
@@ -941,8 +941,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox181_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox181.SelectedItem.ToString())
                 {

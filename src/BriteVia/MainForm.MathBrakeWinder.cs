@@ -8,13 +8,13 @@ namespace BriteVia
     {
   private void comboBox189_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // SEND runs on every selection change, including ones that later match no label and
+            // ConfirmWrite runs on every selection change, including ones that later match no label and
             // write nothing.
-            this.SEND();
-            // Writes happen only when ZYcon equals 1 after SEND has run. The check must stay after
-            // SEND because it reads the state SEND leaves behind. With any other value, the
+            this.ConfirmWrite();
+            // Writes happen only when ConfirmResult equals 1 after ConfirmWrite has run. The check must stay after
+            // ConfirmWrite because it reads the state ConfirmWrite leaves behind. With any other value, the
             // handler does nothing.
-            if (this.ZYcon == 1)
+            if (this.ConfirmResult == 1)
             {
 
                 // The active language is taken from whichever menu item is disabled: a disabled
@@ -81,8 +81,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox193_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -157,14 +157,14 @@ namespace BriteVia
         }
         /// <summary>
         /// The value is sent on a click in the box, not when the text changes. An empty box is
-        /// skipped before SEND is called.
+        /// skipped before ConfirmWrite is called.
         /// </summary>
         private void textBox318_Click(object sender, EventArgs e)
         {
             if (textBox318.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // float.Parse follows the current culture, so the decimal separator depends on
                     // the machine's regional settings. Text that cannot be parsed throws
@@ -190,8 +190,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox194_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -242,8 +242,8 @@ namespace BriteVia
         {
             if (textBox323.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     if (float.Parse(textBox323.Text) < 0 && float.Parse(textBox323.Text) > -32767)
                     {
@@ -263,8 +263,8 @@ namespace BriteVia
         {
             if (textBox324.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // Unlike the signed boxes, this one has no range check and no offset. The
                     // parsed value is truncated toward zero and passed straight through, so 7.9
@@ -275,8 +275,8 @@ namespace BriteVia
         }
         private void comboBox195_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -328,8 +328,8 @@ namespace BriteVia
         {
             if (textBox325.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     if (float.Parse(textBox325.Text) < 0 && float.Parse(textBox325.Text) > -32767)
                     {
@@ -346,8 +346,8 @@ namespace BriteVia
         {
             if (textBox326.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 9007L, (int)float.Parse(textBox326.Text));
                 }
@@ -355,8 +355,8 @@ namespace BriteVia
         }
         private void comboBox196_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -407,8 +407,8 @@ namespace BriteVia
         {
             if (textBox327.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     if (float.Parse(textBox327.Text) < 0 && float.Parse(textBox327.Text) > -32767)
                     {
@@ -425,8 +425,8 @@ namespace BriteVia
         {
             if (textBox328.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 9010L, (int)float.Parse(textBox328.Text));
                 }
@@ -434,8 +434,8 @@ namespace BriteVia
         }
         private void comboBox197_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -486,8 +486,8 @@ namespace BriteVia
         {
             if (textBox319.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // The entry is scaled by 100 and truncated, so 1.25 is written as 125.
                     // Truncation is toward zero, so a float product that lands just below a whole
@@ -498,8 +498,8 @@ namespace BriteVia
         }
         private void comboBox198_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -550,8 +550,8 @@ namespace BriteVia
         {
             if (textBox320.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // This uses the same scale of 100: 0.5 becomes 50 and -2.34 becomes -234. No
                     // range check is applied before the write.
@@ -561,8 +561,8 @@ namespace BriteVia
         }
         private void comboBox199_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -613,8 +613,8 @@ namespace BriteVia
         {
             if (textBox329.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // This uses the same scale of 100 as registers 9013 and 9016: 3.07 becomes
                     // 307, subject to the same truncation of the float product.
@@ -628,8 +628,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox200_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
                 if (!this.中文ToolStripMenuItem.Enabled)
                 {
@@ -695,8 +695,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox201_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
                 string text = comboBox201.SelectedItem.ToString();
                 if (text != null)
@@ -753,8 +753,8 @@ namespace BriteVia
         {
             if (textBox333.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // The parsed value is truncated and sent unscaled, so 15.6 becomes 15.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 10754L, (int)float.Parse(textBox333.Text));
@@ -765,8 +765,8 @@ namespace BriteVia
         {
             if (textBox334.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 10755L, (int)float.Parse(textBox334.Text));
                 }
@@ -776,8 +776,8 @@ namespace BriteVia
         {
             if (textBox335.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // The scale here is 10, so 2.5 is written as 25 and 0.05 is truncated to 0.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 10756L, (int)((float.Parse(textBox335.Text)) * 10));
@@ -786,8 +786,8 @@ namespace BriteVia
         }
         private void comboBox202_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
                 string text = comboBox202.SelectedItem.ToString();
                 if (text != null)
@@ -839,8 +839,8 @@ namespace BriteVia
         {
             if (textBox332.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // This uses a scale of 10: 12.3 becomes 123. There is no range check.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 10758L, (int)((float.Parse(textBox332.Text)) * 10));
@@ -851,8 +851,8 @@ namespace BriteVia
         {
             if (textBox336.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // This uses a scale of 10: 4.0 becomes 40.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 10759L, (int)((float.Parse(textBox336.Text)) * 10));
@@ -863,8 +863,8 @@ namespace BriteVia
         {
             if (textBox330.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // The parsed value is truncated and sent unscaled.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 10760L, (int)float.Parse(textBox330.Text));
@@ -873,8 +873,8 @@ namespace BriteVia
         }
         private void comboBox203_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
                 string text = comboBox203.SelectedItem.ToString();
                 if (text != null)
@@ -909,8 +909,8 @@ namespace BriteVia
         {
             if (textBox338.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // This uses a scale of 1000: 1.5 becomes 1500 and 0.0004 truncates to 0.
                     // Entries above about 32.767 produce products beyond the signed 16-bit range,
@@ -923,8 +923,8 @@ namespace BriteVia
         {
             if (textBox339.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // This uses the same scale of 1000 as register 11009: 0.25 becomes 250.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11010L, (int)((float.Parse(textBox339.Text)) * 1000));
@@ -935,8 +935,8 @@ namespace BriteVia
         {
             if (textBox340.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // The parsed value is truncated and sent unscaled.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11011L, (int)float.Parse(textBox340.Text));
@@ -947,8 +947,8 @@ namespace BriteVia
         {
             if (textBox341.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11012L, (int)float.Parse(textBox341.Text));
                 }
@@ -958,8 +958,8 @@ namespace BriteVia
         {
             if (textBox331.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // This uses a scale of 10: 7.25 becomes 72, because the fractional part of the
                     // product is dropped.
@@ -969,8 +969,8 @@ namespace BriteVia
         }
         private void comboBox204_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -1025,8 +1025,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox205_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
                 if (!this.中文ToolStripMenuItem.Enabled)
                 {
@@ -1101,8 +1101,8 @@ namespace BriteVia
         }
         private void comboBox206_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
 
                 if (!this.中文ToolStripMenuItem.Enabled)
@@ -1153,8 +1153,8 @@ namespace BriteVia
         }
         private void comboBox207_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
                 string text = comboBox207.SelectedItem.ToString();
                 if (text != null)
@@ -1189,8 +1189,8 @@ namespace BriteVia
         {
             if (textBox337.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     // The parsed value is truncated and sent unscaled. Boxes 337, 342 and 343
                     // write the consecutive registers 11018, 11019 and 11020.
@@ -1202,8 +1202,8 @@ namespace BriteVia
         {
             if (textBox342.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11019L, (int)float.Parse(textBox342.Text));
                 }
@@ -1213,8 +1213,8 @@ namespace BriteVia
         {
             if (textBox343.Text != "")
             {
-                this.SEND();
-                if (this.ZYcon == 1)
+                this.ConfirmWrite();
+                if (this.ConfirmResult == 1)
                 {
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11020L, (int)float.Parse(textBox343.Text));
                 }
@@ -1222,8 +1222,8 @@ namespace BriteVia
         }
         private void comboBox208_SelectedIndexChanged(object sender, EventArgs e)
         {
-            this.SEND();
-            if (this.ZYcon == 1)
+            this.ConfirmWrite();
+            if (this.ConfirmResult == 1)
             {
                 string text = comboBox208.SelectedItem.ToString();
                 if (text != null)

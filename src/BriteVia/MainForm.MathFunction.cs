@@ -54,10 +54,10 @@ namespace BriteVia
         /// </summary>
         private void comboBox177_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // SEND() runs before ZYcon is tested, on every selection change. This includes changes
+            // ConfirmWrite() runs before ConfirmResult is tested, on every selection change. This includes changes
             // made in code while the form is being filled.
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // A disabled Chinese menu item means Chinese labels are showing, so only the
                 // Chinese strings are matched here. If both items are enabled, neither branch runs
@@ -110,8 +110,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox176_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -176,17 +176,17 @@ namespace BriteVia
 
         /// <summary>
         /// Writes an integer value to register 8971 when the box is clicked. An empty box is
-        /// skipped before SEND() runs.
+        /// skipped before ConfirmWrite() runs.
         /// </summary>
         private void textBox310_Click(object sender, EventArgs e)
         {
             if (textBox310.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // Convert.ToSingle runs up to four times on the same text. Non-numeric text
-                    // throws FormatException here, after SEND() has already run.
+                    // throws FormatException here, after ConfirmWrite() has already run.
                     if (Convert.ToSingle(textBox310.Text) < 0.0f && Convert.ToSingle(textBox310.Text) > -32767.0f)
                     {
                         // This branch covers values strictly between -32767 and 0. The value is
@@ -209,8 +209,8 @@ namespace BriteVia
         {
             if (textBox311.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox311.Text) < 0.0f && Convert.ToSingle(textBox311.Text) > -32767.0f)
                     {
@@ -232,8 +232,8 @@ namespace BriteVia
         {
             if (textBox295.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // The range check applies to the scaled value, so 400.00 (40000) sends
                     // nothing.
@@ -260,8 +260,8 @@ namespace BriteVia
         {
             if (textBox312.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox312.Text) < 0.0f && Convert.ToSingle(textBox312.Text) * 100.0f > -32767.0f)
                     {
@@ -281,8 +281,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox184_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -318,8 +318,8 @@ namespace BriteVia
         {
             if (textBox313.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // Values outside the 16-bit register range are passed on unchanged. What
                     // happens to them depends on PreSetKeepReg.
@@ -334,8 +334,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox178_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // Each unit string maps to its position in this list, from "null" = 0 to "rev" =
                 // 30. Inserting an entry in the middle shifts every later code.
@@ -448,8 +448,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox187_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -492,8 +492,8 @@ namespace BriteVia
         {
             if (textBox302.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox302.Text) < 0.0f && Convert.ToSingle(textBox302.Text) > -32767.0f)
                     {
@@ -514,8 +514,8 @@ namespace BriteVia
         {
             if (textBox322.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox322.Text) < 0.0f && Convert.ToSingle(textBox322.Text) > -32767.0f)
                     {
@@ -536,8 +536,8 @@ namespace BriteVia
         {
             if (textBox304.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox304.Text) < 0.0f && Convert.ToSingle(textBox304.Text) * 100.0f > -32767.0f)
                     {
@@ -558,8 +558,8 @@ namespace BriteVia
         {
             if (textBox314.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox314.Text) < 0.0f && Convert.ToSingle(textBox314.Text) * 100.0f > -32767.0f)
                     {
@@ -578,8 +578,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox190_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -615,8 +615,8 @@ namespace BriteVia
         {
             if (textBox315.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     mComModbus.PreSetKeepReg(Convert.ToInt32(cboAddress.Text), 8985L, (int)Convert.ToSingle(textBox315.Text));
                 }
@@ -629,8 +629,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox182_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox182.SelectedItem.ToString())
                 {
@@ -737,8 +737,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox191_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -779,8 +779,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox192_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -822,8 +822,8 @@ namespace BriteVia
         {
             if (textBox316.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox316.Text) < 0.0f && Convert.ToSingle(textBox316.Text) > -32767.0f)
                     {
@@ -843,8 +843,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox183_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -885,8 +885,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox185_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -927,8 +927,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox186_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -994,8 +994,8 @@ namespace BriteVia
         {
             if (textBox317.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     if (Convert.ToSingle(textBox317.Text) < 0.0f && Convert.ToSingle(textBox317.Text) > -32767.0f)
                     {
@@ -1015,8 +1015,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox188_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {

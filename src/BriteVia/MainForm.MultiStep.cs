@@ -13,10 +13,10 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox209_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			// SEND runs first, and every write below happens only when ZYcon equals 1 afterwards.
+			// ConfirmWrite runs first, and every write below happens only when ConfirmResult equals 1 afterwards.
 			// The same order is used in almost every handler in this file.
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				string text = this.comboBox209.SelectedItem.ToString();
 				if (text != null)
@@ -61,8 +61,8 @@ namespace BriteVia
 		{
 			if (this.textBox344.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11023L, (int)float.Parse(this.textBox344.Text));
 				}
@@ -73,8 +73,8 @@ namespace BriteVia
 		{
 			if (this.textBox345.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11024L, (int)float.Parse(this.textBox345.Text));
 				}
@@ -87,8 +87,8 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox210_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				// A disabled language menu item marks that language as the active one. Here the
 				// Chinese and English checks are two separate ifs, not if/else. If both items were
@@ -146,8 +146,8 @@ namespace BriteVia
 		{
 			if (this.textBox346.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 11026L, (int)float.Parse(this.textBox346.Text));
 				}
@@ -160,8 +160,8 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox211_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				string text = this.comboBox211.SelectedItem.ToString();
 				if (text != null)
@@ -199,8 +199,8 @@ namespace BriteVia
 		{
 			if (this.textBox347.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox347.Text) * 10f;
 					// Negative inputs are written as value*10 minus 256 and non-negative ones as
@@ -226,8 +226,8 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox215_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				string text = this.comboBox215.SelectedItem.ToString();
 				if (text != null)
@@ -266,8 +266,8 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox216_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				// Chinese labels are checked first. English labels are checked only when the
 				// Chinese menu item is enabled.
@@ -330,8 +330,8 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox217_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				if (!this.中文ToolStripMenuItem.Enabled)
 				{
@@ -376,8 +376,8 @@ namespace BriteVia
 		{
 			if (this.textBox354.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12036L, (int)float.Parse(this.textBox354.Text));
 				}
@@ -393,8 +393,8 @@ namespace BriteVia
 		{
 			if (this.textBox355.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					// A result outside the int range is not checked here. No sign offset is
 					// applied, so a negative input such as -1.5 is sent as -15.
@@ -407,8 +407,8 @@ namespace BriteVia
 		{
 			if (this.textBox356.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12038L, (int)(float.Parse(this.textBox356.Text) * 10f));
 				}
@@ -419,8 +419,8 @@ namespace BriteVia
 		{
 			if (this.textBox370.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12039L, (int)(float.Parse(this.textBox370.Text) * 10f));
 				}
@@ -431,8 +431,8 @@ namespace BriteVia
 		{
 			if (this.textBox371.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12040L, (int)(float.Parse(this.textBox371.Text) * 10f));
 				}
@@ -443,8 +443,8 @@ namespace BriteVia
 		{
 			if (this.textBox357.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12041L, (int)(float.Parse(this.textBox357.Text) * 10f));
 				}
@@ -455,8 +455,8 @@ namespace BriteVia
 		{
 			if (this.textBox349.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12042L, (int)(float.Parse(this.textBox349.Text) * 10f));
 				}
@@ -467,8 +467,8 @@ namespace BriteVia
 		{
 			if (this.textBox350.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12043L, (int)(float.Parse(this.textBox350.Text) * 10f));
 				}
@@ -479,8 +479,8 @@ namespace BriteVia
 		{
 			if (this.textBox351.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12044L, (int)(float.Parse(this.textBox351.Text) * 10f));
 				}
@@ -491,8 +491,8 @@ namespace BriteVia
 		{
 			if (this.textBox348.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12045L, (int)(float.Parse(this.textBox348.Text) * 10f));
 				}
@@ -503,8 +503,8 @@ namespace BriteVia
 		{
 			if (this.textBox372.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12046L, (int)(float.Parse(this.textBox372.Text) * 10f));
 				}
@@ -515,8 +515,8 @@ namespace BriteVia
 		{
 			if (this.textBox352.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12047L, (int)(float.Parse(this.textBox352.Text) * 10f));
 				}
@@ -527,8 +527,8 @@ namespace BriteVia
 		{
 			if (this.textBox358.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12048L, (int)(float.Parse(this.textBox358.Text) * 10f));
 				}
@@ -539,8 +539,8 @@ namespace BriteVia
 		{
 			if (this.textBox353.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12049L, (int)(float.Parse(this.textBox353.Text) * 10f));
 				}
@@ -551,8 +551,8 @@ namespace BriteVia
 		{
 			if (this.textBox359.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12050L, (int)(float.Parse(this.textBox359.Text) * 10f));
 				}
@@ -563,8 +563,8 @@ namespace BriteVia
 		{
 			if (this.textBox373.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12051L, (int)(float.Parse(this.textBox373.Text) * 10f));
 				}
@@ -575,8 +575,8 @@ namespace BriteVia
 		{
 			if (this.textBox374.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12052L, (int)(float.Parse(this.textBox374.Text) * 10f));
 				}
@@ -587,8 +587,8 @@ namespace BriteVia
 		{
 			if (this.textBox360.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 12053L, (int)(float.Parse(this.textBox360.Text) * 10f));
 				}
@@ -599,8 +599,8 @@ namespace BriteVia
 		{
 			if (this.textBox361.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox361.Text);
 					// Unlike textBox347, this register takes the value unscaled. A negative input
@@ -623,8 +623,8 @@ namespace BriteVia
 		{
 			if (this.textBox375.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox375.Text);
 					if (num < 0f && num > -32767f)
@@ -643,8 +643,8 @@ namespace BriteVia
 		{
 			if (this.textBox362.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox362.Text);
 					if (num < 0f && num > -32767f)
@@ -663,8 +663,8 @@ namespace BriteVia
 		{
 			if (this.textBox376.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox376.Text);
 					if (num < 0f && num > -32767f)
@@ -683,8 +683,8 @@ namespace BriteVia
 		{
 			if (this.textBox363.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox363.Text);
 					if (num < 0f && num > -32767f)
@@ -703,8 +703,8 @@ namespace BriteVia
 		{
 			if (this.textBox364.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					// The value encoding matches the other unscaled fields: -5 becomes -261 and 5
 					// stays 5.
@@ -725,8 +725,8 @@ namespace BriteVia
 		{
 			if (this.textBox365.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox365.Text);
 					if (num < 0f && num > -32767f)
@@ -745,8 +745,8 @@ namespace BriteVia
 		{
 			if (this.textBox366.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox366.Text);
 					if (num < 0f && num > -32767f)
@@ -765,8 +765,8 @@ namespace BriteVia
 		{
 			if (this.textBox377.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox377.Text);
 					if (num < 0f && num > -32767f)
@@ -785,8 +785,8 @@ namespace BriteVia
 		{
 			if (this.textBox378.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox378.Text);
 					if (num < 0f && num > -32767f)
@@ -805,8 +805,8 @@ namespace BriteVia
 		{
 			if (this.textBox379.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox379.Text);
 					if (num < 0f && num > -32767f)
@@ -825,8 +825,8 @@ namespace BriteVia
 		{
 			if (this.textBox367.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox367.Text);
 					if (num < 0f && num > -32767f)
@@ -845,8 +845,8 @@ namespace BriteVia
 		{
 			if (this.textBox380.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox380.Text);
 					if (num < 0f && num > -32767f)
@@ -865,8 +865,8 @@ namespace BriteVia
 		{
 			if (this.textBox368.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox368.Text);
 					if (num < 0f && num > -32767f)
@@ -885,8 +885,8 @@ namespace BriteVia
 		{
 			if (this.textBox369.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox369.Text);
 					if (num < 0f && num > -32767f)
@@ -905,8 +905,8 @@ namespace BriteVia
 		{
 			if (this.textBox381.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox381.Text);
 					if (num < 0f && num > -32767f)
@@ -926,8 +926,8 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox213_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				if (!this.中文ToolStripMenuItem.Enabled)
 				{
@@ -978,8 +978,8 @@ namespace BriteVia
 		{
 			if (this.textBox385.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox385.Text);
 					if (num < 0f && num > -32767f)
@@ -998,8 +998,8 @@ namespace BriteVia
 		{
 			if (this.textBox389.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox389.Text);
 					if (num < 0f && num > -32767f)
@@ -1017,8 +1017,8 @@ namespace BriteVia
 		{
 			if (this.textBox390.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox390.Text);
 					if (num < 0f && num > -32767f)
@@ -1037,8 +1037,8 @@ namespace BriteVia
 		{
 			if (this.textBox386.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox386.Text);
 					if (num < 0f && num > -32767f)
@@ -1057,8 +1057,8 @@ namespace BriteVia
 		{
 			if (this.textBox387.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox387.Text);
 					if (num < 0f && num > -32767f)
@@ -1077,8 +1077,8 @@ namespace BriteVia
 		{
 			if (this.textBox388.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox388.Text);
 					if (num < 0f && num > -32767f)
@@ -1097,8 +1097,8 @@ namespace BriteVia
 		{
 			if (this.textBox391.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox391.Text);
 					if (num < 0f && num > -32767f)
@@ -1117,8 +1117,8 @@ namespace BriteVia
 		{
 			if (this.textBox383.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox383.Text);
 					if (num < 0f && num > -32767f)
@@ -1141,8 +1141,8 @@ namespace BriteVia
 		{
 			if (this.textBox384.Text != "")
 			{
-				this.SEND();
-				if (this.ZYcon == 1)
+				this.ConfirmWrite();
+				if (this.ConfirmResult == 1)
 				{
 					float num = float.Parse(this.textBox384.Text);
 					if (num < 0f && num > -32767f)
@@ -1162,8 +1162,8 @@ namespace BriteVia
 		/// </summary>
 		private void comboBox218_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			this.SEND();
-			if (this.ZYcon == 1)
+			this.ConfirmWrite();
+			if (this.ConfirmResult == 1)
 			{
 				if (!this.中文ToolStripMenuItem.Enabled)
 				{

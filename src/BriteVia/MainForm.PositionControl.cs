@@ -58,10 +58,10 @@ namespace BriteVia
         /// </summary>
         private void comboBox283_SelectedIndexChanged(object sender, EventArgs e)//操作模式
         {
-            // SEND() runs before every write, and the write proceeds only when ZYcon is 1
-            // afterwards. Keep this order so that ZYcon reflects the current call.
-            SEND();
-            if (ZYcon == 1)
+            // ConfirmWrite() runs before every write, and the write proceeds only when ConfirmResult is 1
+            // afterwards. Keep this order so that ConfirmResult reflects the current call.
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // A disabled 中文 item means Chinese captions are showing, so the Chinese strings
                 // are matched. The codes must stay identical to those in the English branch below.
@@ -114,8 +114,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox284_SelectedIndexChanged(object sender, EventArgs e)//伺服使能
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox284.SelectedItem.ToString())
                  {
@@ -144,8 +144,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox299_SelectedIndexChanged(object sender, EventArgs e)//编码类型选择
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  if (this.中文ToolStripMenuItem.Enabled == false)
                  {
@@ -180,8 +180,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox300_SelectedIndexChanged(object sender, EventArgs e)//伺服取反
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox300.SelectedItem.ToString())
                  {
@@ -207,8 +207,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox301_SelectedIndexChanged(object sender, EventArgs e)//方向
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  if (this.中文ToolStripMenuItem.Enabled == false)
                  {
@@ -245,14 +245,14 @@ namespace BriteVia
 
          /// <summary>
          /// Gear ratio numerator, register 10245. The entry is parsed as float and truncated, so
-         /// 3.9 is sent as 3. Empty text sends nothing, and SEND() is skipped too.
+         /// 3.9 is sent as 3. Empty text sends nothing, and ConfirmWrite() is skipped too.
          /// </summary>
          private void textBox462_Click(object sender, EventArgs e)//电子齿轮比分子
          {
              if (this.textBox462.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10245, (int)float.Parse(this.textBox462.Text));
                  }
@@ -264,8 +264,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox302_SelectedIndexChanged(object sender, EventArgs e)//速度给定来源
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  if (this.中文ToolStripMenuItem.Enabled == false)
                  {
@@ -302,8 +302,8 @@ namespace BriteVia
          {
              if (this.textBox466.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10247, (int)float.Parse(this.textBox466.Text));
                  }
@@ -318,8 +318,8 @@ namespace BriteVia
          {
              if (this.textBox217.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      // Multiplication happens before the cast, so precision is kept to one decimal
                      // place only.
@@ -333,8 +333,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox286_SelectedIndexChanged(object sender, EventArgs e)//JOG1
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox286.SelectedItem.ToString())
                  {
@@ -359,8 +359,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox285_SelectedIndexChanged(object sender, EventArgs e)//JOG2
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox285.SelectedItem.ToString())
                  {
@@ -385,8 +385,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox303_SelectedIndexChanged(object sender, EventArgs e)//外部故障
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox303.SelectedItem.ToString())
                  {
@@ -411,8 +411,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox305_SelectedIndexChanged(object sender, EventArgs e)//故障复位
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox305.SelectedItem.ToString())
                  {
@@ -437,8 +437,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox304_SelectedIndexChanged(object sender, EventArgs e)//故障清除
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox304.SelectedItem.ToString())
                  {
@@ -463,8 +463,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox306_SelectedIndexChanged(object sender, EventArgs e)//报警清除
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox306.SelectedItem.ToString())
                  {
@@ -489,8 +489,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox287_SelectedIndexChanged(object sender, EventArgs e)//JOG选择
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox287.SelectedItem.ToString())
                  {
@@ -515,8 +515,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox307_SelectedIndexChanged(object sender, EventArgs e)//点动选择
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox307.SelectedItem.ToString())
                  {
@@ -548,8 +548,8 @@ namespace BriteVia
          {
              if (this.textBox297.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 10257, (int)float.Parse(this.textBox297.Text));
                  }
@@ -564,8 +564,8 @@ namespace BriteVia
          {
              if (this.textBox468.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox468.Text) < 0)
                      {
@@ -594,8 +594,8 @@ namespace BriteVia
          {
              if (this.textBox254.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox254.Text) < 0)
                      {
@@ -625,8 +625,8 @@ namespace BriteVia
          {
              if (this.textBox473.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox473.Text) < 0)
                      {
@@ -650,8 +650,8 @@ namespace BriteVia
          {
              if (this.textBox474.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox474.Text) < 0)
                      {
@@ -675,8 +675,8 @@ namespace BriteVia
          {
              if (this.textBox475.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox475.Text) < 0)
                      {
@@ -700,8 +700,8 @@ namespace BriteVia
          {
              if (this.textBox476.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox476.Text) < 0)
                      {
@@ -725,8 +725,8 @@ namespace BriteVia
          {
              if (this.textBox469.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox469.Text) < 0)
                      {
@@ -750,8 +750,8 @@ namespace BriteVia
          {
              if (this.textBox477.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox477.Text) < 0)
                      {
@@ -775,8 +775,8 @@ namespace BriteVia
          {
              if (this.textBox470.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox470.Text) < 0)
                      {
@@ -800,8 +800,8 @@ namespace BriteVia
          {
              if (this.textBox471.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox471.Text) < 0)
                      {
@@ -825,8 +825,8 @@ namespace BriteVia
          {
              if (this.textBox472.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox472.Text) < 0)
                      {
@@ -850,8 +850,8 @@ namespace BriteVia
          {
              if (this.textBox481.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox481.Text) < 0)
                      {
@@ -875,8 +875,8 @@ namespace BriteVia
          {
              if (this.textBox478.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox478.Text) < 0)
                      {
@@ -900,8 +900,8 @@ namespace BriteVia
          {
              if (this.textBox482.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox482.Text) < 0)
                      {
@@ -924,8 +924,8 @@ namespace BriteVia
          {
              if (this.textBox483.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox483.Text) < 0)
                      {
@@ -949,8 +949,8 @@ namespace BriteVia
          {
              if (this.textBox484.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox484.Text) < 0)
                      {
@@ -974,8 +974,8 @@ namespace BriteVia
          {
              if (this.textBox485.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox485.Text) < 0)
                      {
@@ -999,8 +999,8 @@ namespace BriteVia
          {
              if (this.textBox479.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox479.Text) < 0)
                      {
@@ -1024,8 +1024,8 @@ namespace BriteVia
          {
              if (this.textBox486.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox486.Text) < 0)
                      {
@@ -1049,8 +1049,8 @@ namespace BriteVia
          {
              if (this.textBox487.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox487.Text) < 0)
                      {
@@ -1074,8 +1074,8 @@ namespace BriteVia
          {
              if (this.textBox488.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox488.Text) < 0)
                      {
@@ -1099,8 +1099,8 @@ namespace BriteVia
          {
              if (this.textBox489.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox489.Text) < 0)
                      {
@@ -1127,8 +1127,8 @@ namespace BriteVia
          {
              if (this.textBox480.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox480.Text) < 0)
                      {
@@ -1155,8 +1155,8 @@ namespace BriteVia
          {
              if (this.textBox490.Text != "")
              {
-                 SEND();
-                 if (ZYcon == 1)
+                 ConfirmWrite();
+                 if (ConfirmResult == 1)
                  {
                      if (float.Parse(this.textBox490.Text) < 0)
                      {
@@ -1182,8 +1182,8 @@ namespace BriteVia
          /// </summary>
          private void comboBox298_SelectedIndexChanged(object sender, EventArgs e)//伺服锁定
          {
-             SEND();
-             if (ZYcon == 1)
+             ConfirmWrite();
+             if (ConfirmResult == 1)
              {
                  switch (this.comboBox298.SelectedItem.ToString())
                  {

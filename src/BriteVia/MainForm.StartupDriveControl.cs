@@ -34,11 +34,11 @@ namespace BriteVia
         private void comboBox269_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            // Every parameter handler below writes only when ZYcon is 1, meaning the user pressed
-            // OK in SEND. On Cancel the combo box still shows the new choice, but nothing is sent
+            // Every parameter handler below writes only when ConfirmResult is 1, meaning the user pressed
+            // OK in ConfirmWrite. On Cancel the combo box still shows the new choice, but nothing is sent
             // to the drive.
-            SEND();//发送信号
-            if (ZYcon == 1)
+            ConfirmWrite();//确认写入
+            if (ConfirmResult == 1)
             {
                 //发送操作信息
                 
@@ -102,8 +102,8 @@ namespace BriteVia
         private void comboBox270_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();//发送信号
-            if (ZYcon == 1)
+            ConfirmWrite();//确认写入
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -171,8 +171,8 @@ namespace BriteVia
         private void comboBox271_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();//发送信号
-            if (ZYcon == 1)
+            ConfirmWrite();//确认写入
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -215,8 +215,8 @@ namespace BriteVia
         private void comboBox272_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();//发送信号
-            if (ZYcon == 1)
+            ConfirmWrite();//确认写入
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -260,8 +260,8 @@ namespace BriteVia
         private void comboBox273_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            SEND();//发送信号
-            if (ZYcon == 1)
+            ConfirmWrite();//确认写入
+            if (ConfirmResult == 1)
             {
             if (中文ToolStripMenuItem.Enabled == false)
             {
@@ -356,23 +356,23 @@ namespace BriteVia
 
         /// <summary>
         /// Asks the user to confirm a parameter write, in whichever language is active, and stores
-        /// the result in ZYcon. The cast gives the DialogResult value, so OK is 1 and Cancel is 2.
-        /// If neither language menu item is disabled, no dialog is shown and ZYcon keeps its
+        /// the result in ConfirmResult. The cast gives the DialogResult value, so OK is 1 and Cancel is 2.
+        /// If neither language menu item is disabled, no dialog is shown and ConfirmResult keeps its
         /// previous value.
         /// </summary>
-        private void SEND()
+        private void ConfirmWrite()
         {
             if (中文ToolStripMenuItem.Enabled == false)
             {
-                ZYcon = (int)MessageBox.Show("是否写入参数？", "提示信息：", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+                ConfirmResult = (int)MessageBox.Show("是否写入参数？", "提示信息：", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
             }
             if (英文ToolStripMenuItem.Enabled == false)
             {
-                ZYcon = (int)MessageBox.Show("Are parameters written?", "Message:", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
+                ConfirmResult = (int)MessageBox.Show("Are parameters written?", "Message:", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
 
             }
-        }//发送信号
+        }//确认写入
 
         
         #region 使能

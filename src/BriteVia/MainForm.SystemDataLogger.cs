@@ -35,14 +35,14 @@ namespace BriteVia
         private System.Windows.Forms.ComboBox comboBox81;
 
         /// <summary>
-        /// Every selection handler follows the same order: SEND() runs first, then ZYcon is
-        /// checked, and a register is written only when ZYcon equals 1. Whatever SEND() leaves in
-        /// ZYcon decides whether the write happens, so SEND() must stay ahead of the check.
+        /// Every selection handler follows the same order: ConfirmWrite() runs first, then ConfirmResult is
+        /// checked, and a register is written only when ConfirmResult equals 1. Whatever ConfirmWrite() leaves in
+        /// ConfirmResult decides whether the write happens, so ConfirmWrite() must stay ahead of the check.
         /// </summary>
         private void comboBox59_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 // The disabled language menu item marks the language in use. Chinese is tested
                 // first. If neither item is disabled, nothing is written. The case labels must
@@ -86,8 +86,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox60_SelectedIndexChanged(object sender, EventArgs e)//显示
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox60.SelectedItem.ToString())
                 {
@@ -145,8 +145,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox67_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -186,14 +186,14 @@ namespace BriteVia
 
         /// <summary>
         /// The write happens when the text box is clicked, not when its text changes. Empty text is
-        /// skipped before SEND() runs.
+        /// skipped before ConfirmWrite() runs.
         /// </summary>
         private void textBox165_Click(object sender, EventArgs e)//滤波时间常数
         {
             if (textBox165.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                    
                     // The casting truncates the fraction toward zero. "3.7" writes 3, and "-1.5"
@@ -210,8 +210,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox68_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -260,8 +260,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox69_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -299,8 +299,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox70_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -390,8 +390,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox64_SelectedIndexChanged(object sender, EventArgs e)//数字输出1
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox64.SelectedItem.ToString())
                 {
@@ -441,8 +441,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox61_SelectedIndexChanged(object sender, EventArgs e)//数字输出2
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 switch (comboBox61.SelectedItem.ToString())
                 {
@@ -493,8 +493,8 @@ namespace BriteVia
         {
             if (textBox146.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // The value is scaled by 10 and then truncated, so one decimal is kept. For
                     // example, "2.5" becomes 25 and "3" becomes 30.
@@ -510,8 +510,8 @@ namespace BriteVia
         {
             if (textBox167.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // This uses the same times-10 scaling as register 4107. "12.9" writes 129.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 4108, (int)(float.Parse(textBox167.Text)*10));
@@ -526,8 +526,8 @@ namespace BriteVia
         {
             if (textBox148.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     // The value is truncated without scaling. "4.9" writes 4.
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 4109, (int)(float.Parse(textBox148.Text)));
@@ -540,8 +540,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox63_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -590,8 +590,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox65_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -629,8 +629,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox66_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -669,8 +669,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox72_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -716,8 +716,8 @@ namespace BriteVia
         {
             if (textBox140.Text != "")
             {
-                SEND();
-                if (ZYcon == 1)
+                ConfirmWrite();
+                if (ConfirmResult == 1)
                 {
                     this.mComModbus.PreSetKeepReg(int.Parse(this.cboAddress.Text), 4354, (int)(float.Parse(textBox140.Text)));
                 }
@@ -732,8 +732,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox73_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -780,8 +780,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox74_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -825,8 +825,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox75_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -870,8 +870,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox79_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -915,8 +915,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox80_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -960,8 +960,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox71_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -1005,8 +1005,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox76_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {
@@ -1050,8 +1050,8 @@ namespace BriteVia
         /// </summary>
         private void comboBox81_SelectedIndexChanged(object sender, EventArgs e)
         {
-            SEND();
-            if (ZYcon == 1)
+            ConfirmWrite();
+            if (ConfirmResult == 1)
             {
                 if (中文ToolStripMenuItem.Enabled == false)
                 {

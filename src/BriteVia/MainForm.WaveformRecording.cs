@@ -74,8 +74,8 @@ namespace BriteVia
         {
             if (textBox71.Text != "")
             {
-                SEND();
-                if(ZYcon == 1)
+                ConfirmWrite();
+                if(ConfirmResult == 1)
                 {                   
                     float f = float.Parse(textBox71.Text);
                     if (f < 0 && f > -32767)
