@@ -12,8 +12,8 @@ public class StartTests
     [Fact]
     public void MainWindowOpensInChineseWithItsControls()
     {
-        Assert.Equal(1920, MainForm.ShowWindowFlag);
-        Assert.Equal(1080, MainForm.SH);
+        Assert.Equal(1920, MainForm.ScreenWidth);
+        Assert.Equal(1080, MainForm.ScreenHeight);
         app.Do(() =>
         {
             Assert.Equal("nortedor", app.Form.Name);
@@ -35,7 +35,7 @@ public class StartTests
         {
             // as Load leaves it at 1920x1080: geometry recorded, the first resize still to come
             app.Call("setTag", app.Form);
-            typeof(MainForm).GetField("wind", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).SetValue(app.Form, false);
+            typeof(MainForm).GetField("ControlsScaled", System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).SetValue(app.Form, false);
             Button connect = app.Get<Button>("btnStartComm");
             int width = connect.Width;
             app.Form.WindowState = FormWindowState.Normal;

@@ -17,8 +17,8 @@ namespace BriteVia
         private void Form3_Load(object sender, EventArgs e)
         {
             // MainForm compares these with 1920 and 1080.
-            MainForm.ShowWindowFlag = Screen.PrimaryScreen.Bounds.Width;
-            MainForm.SH = Screen.PrimaryScreen.Bounds.Height;
+            MainForm.ScreenWidth = Screen.PrimaryScreen.Bounds.Width;
+            MainForm.ScreenHeight = Screen.PrimaryScreen.Bounds.Height;
         }
 
         private void Form3_Shown(object sender, EventArgs e)

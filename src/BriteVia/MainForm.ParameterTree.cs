@@ -374,7 +374,7 @@ namespace BriteVia
 
         #region Property
 
-        public static int ShowWindowFlag;
+        public static int ScreenWidth;
 
         #endregion
 

@@ -480,10 +480,10 @@ namespace BriteVia
                 {
                     for (int q = 0; q < TRUEAddr.Count; q++)
                     {
-                        string[] loginText = textBoxDr.Lines[q].Split(' ');
+                        string[] fields = textBoxDr.Lines[q].Split(' ');
                         // Lines built here carry no trailing tab, so the full length is compared
                         // against (registers*2 + 2)*3, with no minus one.
-                        if (loginText[3] == (string)(NEW_Group[q]) && textBoxDr.Lines[q].Length == ((int)(PARAM_Group[q]) * 2 + 2) * 3)
+                        if (fields[3] == (string)(NEW_Group[q]) && textBoxDr.Lines[q].Length == ((int)(PARAM_Group[q]) * 2 + 2) * 3)
                         {
 
                         }

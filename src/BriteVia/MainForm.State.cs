@@ -9,8 +9,8 @@ namespace BriteVia
         public static string[] P01DATA = new string[32];
         /// <summary>串口已连接。</summary>
         public static bool 串口状态;
-        /// <summary>屏幕高度（ShowWindowFlag 为宽度），由 Form3 记录。</summary>
-        public static int SH;
+        /// <summary>屏幕高度（ScreenWidth 为宽度），由 Form3 记录。</summary>
+        public static int ScreenHeight;
         /// <summary>窗体加载时的宽和高。</summary>
         float X, Y;
         bool timer1State, tmrMainState;

@@ -119,14 +119,14 @@ namespace BriteVia
             // The first resize scales all controls once, and only when the screen width and height
             // are 1920 by 1080. After that, resize events are used only to pause and resume
             // timers.
-            if (!wind)
+            if (!ControlsScaled)
             {
-                if (ShowWindowFlag == 1920 && SH == 1080)
+                if (ScreenWidth == 1920 && ScreenHeight == 1080)
                 {
                     this.Hide();
                     float newx = (this.Width) / X;
                     float newy = (this.Height) / Y;
-                    wind = true;
+                    ControlsScaled = true;
                     setControls(newx, newy, this);
                     this.Show();
                 }
@@ -940,9 +940,9 @@ namespace BriteVia
         /// </summary>
         private void comboBoxBaudRate_SelectedIndexChanged(object sender, EventArgs e)
         {
-            int cboPortIndex;
-            cboPortIndex = comboBoxBaudRate.SelectedIndex;
-            string str = cboPortIndex.ToString();
+            int baudRateIndex;
+            baudRateIndex = comboBoxBaudRate.SelectedIndex;
+            string str = baudRateIndex.ToString();
             switch (str)
             {
                 case "0":

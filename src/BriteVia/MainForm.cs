@@ -14,7 +14,7 @@ namespace BriteVia
         public bool IsMonitoring = false;
         public bool IsSampling = false;
         public bool IsFaultShown = false;
-        public bool wind = false;
+        public bool ControlsScaled = false;
         public bool SizeCH = false;
         public  bool IsDataReady = false;
         int rowIndex = 0;
@@ -112,11 +112,11 @@ namespace BriteVia
             }
         }
 
-        private void InvaliateControl(Control control)
+        private void InvalidateControl(Control control)
         {
             ControlInvalidator thred = new ControlInvalidator();
             thred.control = control;
-            Thread thredControl = new Thread(new ThreadStart(thred.InvaliateControlThread));
+            Thread thredControl = new Thread(new ThreadStart(thred.InvalidateControlThread));
             thredControl.Start();
         }
         private void InitConTag(Control cons)
@@ -333,12 +333,12 @@ namespace BriteVia
             // At exactly 1920 by 1080 the tags are rewritten and the form is maximized. When both
             // values differ, the form is maximized and SizeChanged does the scaling. A mixed case,
             // such as 1920 by 1200, changes neither.
-            if (ShowWindowFlag == 1920 && SH == 1080)
+            if (ScreenWidth == 1920 && ScreenHeight == 1080)
             {
                 setTag(this);
                 this.WindowState = FormWindowState.Maximized;
             }
-            else if (ShowWindowFlag != 1920 && SH != 1080)
+            else if (ScreenWidth != 1920 && ScreenHeight != 1080)
             {
                 this.WindowState = FormWindowState.Maximized;
             }
@@ -394,9 +394,9 @@ namespace BriteVia
 
         private void nortedor_SizeChanged(object sender, EventArgs e)
         {
-            // Scaling is done only when both the width flag and SH differ from 1920 by 1080. This
+            // Scaling is done only when ScreenWidth and ScreenHeight differ from 1920 and 1080. This
             // matches the branch in the Load handler that maximizes without calling setTag.
-            if (ShowWindowFlag != 1920 && SH != 1080   && !SizeCH)
+            if (ScreenWidth != 1920 && ScreenHeight != 1080   && !SizeCH)
             {
                 // The form is hidden while every control is moved and resized, so the intermediate
                 // layouts are never painted.
@@ -610,20 +610,20 @@ namespace BriteVia
                                 label952.Text = Aspeedvalue32.ToString();
                             }
                             string value1= a[6] + a[7];
-                            int valuecrc = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
-                            if (valuecrc > 32767)
+                            int speedvalue2 = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
+                            if (speedvalue2 > 32767)
                             {
                                // The second register uses the same signed conversion. For example,
                                // "8000" gives 32768 - 65536 = -32768.
-                               float Avaluecrc = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber) - 65536;
+                               float Aspeedvalue2 = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber) - 65536;
 
-                                label953.Text = Avaluecrc.ToString();
+                                label953.Text = Aspeedvalue2.ToString();
                             }
                             else
                             {
-                                float Avaluecrc = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
+                                float Aspeedvalue2 = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
 
-                                label953.Text = Avaluecrc.ToString();
+                                label953.Text = Aspeedvalue2.ToString();
                             }
                         }
                     }
@@ -941,18 +941,18 @@ namespace BriteVia
                                 label952.Text = Aspeedvalue32.ToString();
                             }
                             string value1 = a[6] + a[7];
-                            int valuecrc = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
-                            if (valuecrc > 32767)
+                            int speedvalue2 = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
+                            if (speedvalue2 > 32767)
                             {
-                                float Avaluecrc = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber) - 65536;
+                                float Aspeedvalue2 = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber) - 65536;
 
-                                label953.Text = Avaluecrc.ToString();
+                                label953.Text = Aspeedvalue2.ToString();
                             }
                             else
                             {
-                                float Avaluecrc = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
+                                float Aspeedvalue2 = Int32.Parse(value1, System.Globalization.NumberStyles.HexNumber);
 
-                                label953.Text = Avaluecrc.ToString();
+                                label953.Text = Aspeedvalue2.ToString();
                             }
                         }
                     }
