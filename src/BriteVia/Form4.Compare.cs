@@ -17,7 +17,7 @@ namespace BriteVia
         DataTable dt;
         int rowIndex;
         /// <summary>Index of the last grid row (P63.09).</summary>
-        int row = 665;
+        int lastRow = 665;
 
         public Form4()
         {
@@ -52,7 +52,7 @@ namespace BriteVia
         public void Read文本框()
         {
             Dictionary<string, int> rows = new Dictionary<string, int>();
-            for (int i = 0; i <= row; i++)
+            for (int i = 0; i <= lastRow; i++)
             {
                 string code = Convert.ToString(dataGridView1.Rows[i].Cells[0].Value);
                 if (code != "")
@@ -82,7 +82,7 @@ namespace BriteVia
         public void 查询比较()
         {
             string list = "";
-            for (int i = 0; i <= row; i++)
+            for (int i = 0; i <= lastRow; i++)
             {
                 string v1 = Convert.ToString(dataGridView1.Rows[i].Cells[1].Value);
                 string v2 = Convert.ToString(dataGridView1.Rows[i].Cells[2].Value);

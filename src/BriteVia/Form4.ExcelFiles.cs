@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Text.RegularExpressions;//引用正则表达式的命名空间命
 using Excel = Microsoft.Office.Interop.Excel;//引用Microsoft.Office.Interop.Excel.dll
 
 namespace BriteVia
@@ -19,8 +18,8 @@ namespace BriteVia
             // Column records which grid column the results belong to. Here column 1 is set, and
             // Selet2button_Click sets 2.
             Column = 1;
-            // Clears rows 0 through row inclusive, so row must be a valid index in dataGridView1.
-            for (int j = 0; j <= row; j++)
+            // Clears rows 0 through lastRow inclusive, so lastRow must be a valid index in dataGridView1.
+            for (int j = 0; j <= lastRow; j++)
             {
                 dataGridView1.Rows[j].Cells[1].Value = "";
             }
@@ -60,8 +59,7 @@ namespace BriteVia
                             // used range. A last row holding only a tab adds a line that Read文本框
                             // skips.
                             rng = excelSheet.get_Range("A" + i.ToString(), Type.Missing);      //读取A列单元格
-                            string comprng = string.Empty;
-                            comprng = rng.Text.ToString();                //单元格数据提取出来转化为字符串才能操作
+                            string comprng = rng.Text.ToString();                //单元格数据提取出来转化为字符串才能操作
 
                             //读取文件得到一长串字符存入ComptextBox1中，读多个文件的话就直接合并到ComptextBox1最后行后一行
                             if (rng != null && comprng != "")
@@ -124,7 +122,7 @@ namespace BriteVia
             // Same steps as ExcelOpen, but the results go to grid column 2 and the path is shown
             // in textBox2.
             Column = 2;
-            for (int j = 0; j <= row; j++)
+            for (int j = 0; j <= lastRow; j++)
             {
                 dataGridView1.Rows[j].Cells[2].Value = "";
             }
@@ -160,8 +158,7 @@ namespace BriteVia
                         for (int i = 1; i <= rowCount; i++)
                         {
                             rng = excelSheet.get_Range("A" + i.ToString(), Type.Missing);      //读取A列单元格
-                            string comprng = string.Empty;
-                            comprng = rng.Text.ToString();                //单元格数据提取出来转化为字符串才能操作
+                            string comprng = rng.Text.ToString();                //单元格数据提取出来转化为字符串才能操作
 
                             //读取文件得到一长串字符存入ComptextBox1中，读多个文件的话就直接合并到ComptextBox1最后行后一行
                             if (rng != null && comprng != "")

@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using System.Net.Sockets;
-using System.Globalization;
 
 namespace BriteVia
 {
@@ -32,14 +30,14 @@ namespace BriteVia
                 // carried over.
                 dt = new DataTable();
                 dataGridView1.DataSource = dt;
-                // rowIndex is reset to zero on the next line, so the loop always starts from the
-                // first row whatever value it held before.
-                rowIndex++;
+                // rowIndex is reset to zero, so the loop always starts from the first row whatever
+                // value it held before.
                 rowIndex = 0;
-                // This adds row + 1 rows, at indices 0 to row. The code assignments below write up
-                // to index 665, so row must be at least 665. Otherwise a Rows[...] lookup further
-                // down throws. For example, row = 665 gives exactly 666 rows, indices 0 to 665.
-                for (; rowIndex < row + 1; rowIndex++)
+                // This adds lastRow + 1 rows, at indices 0 to lastRow. The code assignments below
+                // write up to index 665, so lastRow must be at least 665. Otherwise a Rows[...]
+                // lookup further down throws. For example, lastRow = 665 gives exactly 666 rows,
+                // indices 0 to 665.
+                for (; rowIndex < lastRow + 1; rowIndex++)
                 {
                     // Each table row added through the binding becomes the grid row at the same
                     // index. That is why Rows[rowIndex] can be written straight after Add.
@@ -308,7 +306,7 @@ namespace BriteVia
                 dataGridView1.Rows[656].Cells[0].Value = "P63.00"; dataGridView1.Rows[657].Cells[0].Value = "P63.01"; dataGridView1.Rows[658].Cells[0].Value = "P63.02";
                 dataGridView1.Rows[659].Cells[0].Value = "P63.03"; dataGridView1.Rows[660].Cells[0].Value = "P63.04"; dataGridView1.Rows[661].Cells[0].Value = "P63.05";
                 dataGridView1.Rows[662].Cells[0].Value = "P63.06"; dataGridView1.Rows[663].Cells[0].Value = "P63.07"; dataGridView1.Rows[664].Cells[0].Value = "P63.08";
-                // P63.09 at row 665 is the last code. It sets the minimum value of row required by
+                // P63.09 at row 665 is the last code. It sets the minimum value of lastRow required by
                 // the loop above.
                 dataGridView1.Rows[665].Cells[0].Value = "P63.09";
                 // The culture is picked by exact match on the main form's menu text, which reads
@@ -317,14 +315,14 @@ namespace BriteVia
                 {
                     // Setting CurrentUICulture on the current thread before ApplyResource makes
                     // the resource lookups inside it resolve for zh-CN.
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo(string.Format("zh-CN"));
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("zh-CN");
                     ApplyResource();
                 }
                 else if (MainForm.form.toolStripMenuItem1.Text == "Language/语言")
                 {
                     // Same as the Chinese branch, but selecting the neutral "en" culture for
                     // resource lookup.
-                    System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo(string.Format("en"));
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en");
                     ApplyResource();
                 }
             }

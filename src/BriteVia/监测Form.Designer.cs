@@ -192,7 +192,7 @@ namespace BriteVia
         private System.Windows.Forms.DataGridView dataGridView2;
         private int rowIndex = 0;
         private ComModbus mComModbus = new ComModbus();
-        private int i = 0;
+        private int rowCount = 0;
         private System.Windows.Forms.Button 确定button;
         private System.Windows.Forms.Timer timer1;
 
@@ -253,7 +253,7 @@ namespace BriteVia
             // Unbound rows: under Mono a grid bound to a DataTable falls one row behind its Rows.Add
             // and keeps its rows on Rows.Clear, so timer1_Tick would index past the last row.
             dataGridView2.Rows.Clear();
-            i = 0;
+            rowCount = 0;
 
             foreach (System.Windows.Forms.TreeNode node in treeView2.Nodes)
             {
@@ -265,8 +265,8 @@ namespace BriteVia
                         rowIndex++;
 
                         dataGridView2.Rows.Add();
-                        dataGridView2.Rows[i].Cells[0].Value = node2.Text;
-                        i++;
+                        dataGridView2.Rows[rowCount].Cells[0].Value = node2.Text;
+                        rowCount++;
                     }
                 }
 
@@ -665,7 +665,7 @@ namespace BriteVia
         }
         private void treeView2_BeforeCheck(object sender, System.Windows.Forms.TreeViewCancelEventArgs e)
         {
-            i = 0;
+            rowCount = 0;
             System.Windows.Forms.TreeNode changeNode = e.Node;
             if (changeNode.Parent == null || e.Action == System.Windows.Forms.TreeViewAction.ByMouse
                 || e.Action == System.Windows.Forms.TreeViewAction.ByKeyboard)
@@ -694,7 +694,7 @@ namespace BriteVia
             if (MainForm.form.toolStripMenuItem1.Text == "语言/Language")
             {
 
-                for (int i1 = 0; i1 <= i; i1++)
+                for (int i1 = 0; i1 <= rowCount; i1++)
                 {
                     if (dataGridView2.Rows[i1].Cells[0].Value != null)
                     {
@@ -799,7 +799,7 @@ namespace BriteVia
             }
             else if (MainForm.form.toolStripMenuItem1.Text == "Language/语言")
             {
-                for (int i1 = 0; i1 <= i; i1++)
+                for (int i1 = 0; i1 <= rowCount; i1++)
                 {
                     if (dataGridView2.Rows[i1].Cells[0].Value != null)
                     {
