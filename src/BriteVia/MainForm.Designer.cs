@@ -12910,7 +12910,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+18, (Int32)Single.Parse(textBox430.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 54*256+18, (Int32)Single.Parse(textBox430.Text));
 				}
 			}
 		}
@@ -12921,7 +12921,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+21, (Int32)Single.Parse(textBox433.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 54*256+21, (Int32)Single.Parse(textBox433.Text));
 				}
 			}
 		}
@@ -12932,7 +12932,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+23, (Int32)Single.Parse(textBox435.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 54*256+23, (Int32)Single.Parse(textBox435.Text));
 				}
 			}
 		}
@@ -12946,10 +12946,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox253.SelectedItem.ToString())
 				{
 						case "禁止":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+24, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 54*256+24, 0);
 							break;
 						case "使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+24, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 54*256+24, 1);
 							break;
 				}
 				}
@@ -12958,10 +12958,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 					switch (comboBox253.SelectedItem.ToString())
 				{
 						case "Disable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+24, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 54*256+24, 0);
 							break;
 						case "Enable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1728*8+24, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 54*256+24, 1);
 							break;
 				}
 				}
@@ -12978,7 +12978,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				A=Int32.Parse(textBox441.Text);
 				if(A<=408 && A>=0)
 				{
-					mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1856*8+0, (Int32)Single.Parse(textBox441.Text));
+					mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 58*256+0, (Int32)Single.Parse(textBox441.Text));
 				}
 				}
 			}
@@ -12997,10 +12997,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 							f2 = new Form2();
 							f2.Owner=this;
 							f2.Show();
-							StartAddr =1888*8+0;
+							StartAddr =59*256+0;
 							break;
 						case "零":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+0, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+0, 0);
 							break;
 					}
 				}
@@ -13012,10 +13012,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 							f2 = new Form2();
 							f2.Owner = this;
 							f2.Show();
-							StartAddr = 1888*8+0;
+							StartAddr = 59*256+0;
 							break;
 						case "ZERO":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888 * 8 + 0, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59 * 256 + 0, 0);
 							break;
 					}
 				}
@@ -13028,7 +13028,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+1, (Int32)(Single.Parse(textBox453.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+1, (Int32)(Single.Parse(textBox453.Text)*10));
 				}
 			}
 		}
@@ -13046,10 +13046,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 						f2 = new Form2();
 						f2.Owner=this;
 						f2.Show();
-						StartAddr =1888*8+12;
+						StartAddr =59*256+12;
 						break;
 					case "零":
-						mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+12, 0);
+						mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+12, 0);
 						break;
 				}
 				}
@@ -13061,10 +13061,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 						f2 = new Form2();
 						f2.Owner = this;
 						f2.Show();
-						StartAddr = 1888 * 8 + 12;
+						StartAddr = 59 * 256 + 12;
 						break;
 					case "ZERO":
-						mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888 * 8 + 12, 0);
+						mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59 * 256 + 12, 0);
 						break;
 				}
 				}
@@ -13077,7 +13077,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+13, (Int32)(Single.Parse(textBox420.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+13, (Int32)(Single.Parse(textBox420.Text)*10));
 				}
 			}
 		}
@@ -13088,7 +13088,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+14, (Int32)Single.Parse(textBox458.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+14, (Int32)Single.Parse(textBox458.Text));
 				}
 			}
 		}
@@ -13102,10 +13102,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox257.SelectedItem.ToString())
 				{
 						case "禁止":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+37, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+37, 0);
 							break;
 						case "使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+37, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+37, 1);
 							break;
 				}
 				}
@@ -13114,10 +13114,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox257.SelectedItem.ToString())
 				{
 						case "Disable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+37, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+37, 0);
 							break;
 						case "Enable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1888*8+37, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 59*256+37, 1);
 							break;
 				}
 				}
@@ -13130,7 +13130,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+0, (Int32)(Single.Parse(textBox432.Text)));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+0, (Int32)(Single.Parse(textBox432.Text)));
 				}
 			}
 		}
@@ -13141,7 +13141,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+1, (Int32)(Single.Parse(textBox437.Text)*100));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+1, (Int32)(Single.Parse(textBox437.Text)*100));
 				}
 			}
 		}
@@ -13152,7 +13152,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+2, (Int32)(Single.Parse(textBox438.Text)*100));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+2, (Int32)(Single.Parse(textBox438.Text)*100));
 				}
 			}
 		}
@@ -13163,7 +13163,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+3, (Int32)(Single.Parse(textBox439.Text)*100));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+3, (Int32)(Single.Parse(textBox439.Text)*100));
 				}
 			}
 		}
@@ -13174,7 +13174,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+4, (Int32)(Single.Parse(textBox440.Text)*100));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+4, (Int32)(Single.Parse(textBox440.Text)*100));
 				}
 			}
 		}
@@ -13185,7 +13185,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+5, (Int32)(Single.Parse(textBox442.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+5, (Int32)(Single.Parse(textBox442.Text)*10));
 				}
 			}
 		}
@@ -13199,10 +13199,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox258.SelectedItem.ToString())
 				{
 						case "禁止":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+6, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+6, 0);
 							break;
 						case "使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+6, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+6, 1);
 							break;
 				}
 				}
@@ -13211,10 +13211,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox258.SelectedItem.ToString())
 				{
 						case "Disable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+6, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+6, 0);
 							break;
 						case "Enable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+6, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+6, 1);
 							break;
 				}
 				}
@@ -13230,13 +13230,13 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox259.SelectedItem.ToString())
 				{
 						case "禁止":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+7, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+7, 0);
 							break;
 						case "使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+7, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+7, 1);
 							break;
 						case "仅加速和恒速时使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+7, 2);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+7, 2);
 							break;
 				}
 				}
@@ -13245,13 +13245,13 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 					switch (comboBox259.SelectedItem.ToString())
 					{
 						case "Disable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+7, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+7, 0);
 							break;
 						case "Enable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+7, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+7, 1);
 							break;
 						case "Enable at equeal":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+7, 2);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+7, 2);
 							break;
 					}
 				}
@@ -13267,10 +13267,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox260.SelectedItem.ToString())
 				{
 						case "禁止":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+8, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+8, 0);
 							break;
 						case "使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+8, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+8, 1);
 							break;
 				}
 				}
@@ -13279,10 +13279,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox260.SelectedItem.ToString())
 				{
 						case "Disable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+8, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+8, 0);
 							break;
 						case "Enable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+8, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+8, 1);
 							break;
 				}
 				}
@@ -13298,13 +13298,13 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 					switch (comboBox262.SelectedItem.ToString())
 					{
 						case "自动使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+9, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+9, 0);
 							break;
 						case "始终使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+9, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+9, 1);
 							break;
 						case "始终禁止":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+9, 2);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+9, 2);
 							break;
 					}
 				}
@@ -13313,13 +13313,13 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 					switch (comboBox262.SelectedItem.ToString())
 					{
 						case "Auto":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+9, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+9, 0);
 							break;
 						case "Always":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+9, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+9, 1);
 							break;
 						case "Disable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+9, 2);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+9, 2);
 							break;
 					}
 				}
@@ -13335,10 +13335,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox263.SelectedItem.ToString())
 				{
 						case "内嵌式":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+10, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+10, 0);
 							break;
 						case "表贴式":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+10, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+10, 1);
 							break;
 				}
 				}
@@ -13347,10 +13347,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox263.SelectedItem.ToString())
 				{
 						case "Interior":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+10, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+10, 0);
 							break;
 						case "Tabbed":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+10, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+10, 1);
 							break;
 				}
 				}
@@ -13363,7 +13363,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+11, (Int32)Single.Parse(textBox436.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+11, (Int32)Single.Parse(textBox436.Text));
 				}
 			}
 		}
@@ -13378,11 +13378,11 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				R=Single.Parse(textBox431.Text);
 				if(R<0 & R>-32767)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+12, (Int32)(Single.Parse(textBox431.Text)-256));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+12, (Int32)(Single.Parse(textBox431.Text)-256));
 				}
 				else if(R>=0&R<32767)
 				{
-					mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+12, (Int32)Single.Parse(textBox431.Text));
+					mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+12, (Int32)Single.Parse(textBox431.Text));
 				}
 				}
 			}
@@ -13394,7 +13394,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+13, (Int32)Single.Parse(textBox434.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+13, (Int32)Single.Parse(textBox434.Text));
 				}
 			}
 		}
@@ -13408,31 +13408,31 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox264.SelectedItem.ToString())
 				{
 						case "最小谐波":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+14, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+14, 0);
 							break;
 						case "最小损耗":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+14, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+14, 1);
 							break;
 						case "SVPWM":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 2);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 2);
 							break;
 						case "DPWM MIN":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 3);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 3);
 							break;
 						case "DPWM MAX":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 4);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 4);
 							break;
 						case "DPWM3":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 5);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 5);
 							break;
 						case "DPWM2":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 6);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 6);
 							break;
 						case "DPWM1":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 7);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 7);
 							break;
 						case "DPWM0":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 8);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 8);
 							break;
 				}
 				}
@@ -13441,31 +13441,31 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 					switch (comboBox264.SelectedItem.ToString())
 					{
 						case "AUTO THD":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 0);
 							break;
 						case "AUTO SL":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 1);
 							break;
 						case "SVPWM":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 2);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 2);
 							break;
 						case "DPWM MIN":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 3);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 3);
 							break;
 						case "DPWM MAX":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 4);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 4);
 							break;
 						case "DPWM3":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 5);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 5);
 							break;
 						case "DPWM2":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 6);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 6);
 							break;
 						case "DPWM1":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 7);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 7);
 							break;
 						case "DPWM0":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920 * 8 + 14, 8);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60 * 256 + 14, 8);
 							break;
 					}
 				}
@@ -13478,7 +13478,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+15, (Int32)Single.Parse(textBox443.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+15, (Int32)Single.Parse(textBox443.Text));
 				}
 			}
 		}
@@ -13489,7 +13489,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+16, (Int32)Single.Parse(textBox445.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+16, (Int32)Single.Parse(textBox445.Text));
 				}
 			}
 		}
@@ -13500,7 +13500,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+17, (Int32)Single.Parse(textBox446.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+17, (Int32)Single.Parse(textBox446.Text));
 				}
 			}
 		}
@@ -13511,7 +13511,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1920*8+18, (Int32)(Single.Parse(textBox447.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 60*256+18, (Int32)(Single.Parse(textBox447.Text)*10));
 				}
 			}
 		}
@@ -13522,7 +13522,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+0, (Int32)Single.Parse(textBox448.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+0, (Int32)Single.Parse(textBox448.Text));
 				}
 			}
 		}
@@ -13533,7 +13533,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+1, (Int32)Single.Parse(textBox449.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+1, (Int32)Single.Parse(textBox449.Text));
 				}
 			}
 		}
@@ -13547,10 +13547,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox265.SelectedItem.ToString())
 				{
 						case "正常":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+2, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+2, 0);
 							break;
 						case "反向":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+2, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+2, 1);
 							break;
 				}
 				}
@@ -13559,10 +13559,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox265.SelectedItem.ToString())
 				{
 						case "Normal":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+2, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+2, 0);
 							break;
 						case "Invert":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+2, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+2, 1);
 							break;
 				}
 				}
@@ -13578,10 +13578,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox266.SelectedItem.ToString())
 				{
 						case "正交":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+3, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+3, 0);
 							break;
 						case "方向":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+3, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+3, 1);
 							break;
 				}
 				}
@@ -13590,10 +13590,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox266.SelectedItem.ToString())
 				{
 						case "Quadrate":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+3, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+3, 0);
 							break;
 						case "Direction":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+3, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+3, 1);
 							break;
 				}
 				}
@@ -13609,10 +13609,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox267.SelectedItem.ToString())
 				{
 						case "正交":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+4, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+4, 0);
 							break;
 						case "方向":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+4, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+4, 1);
 							break;
 				}
 				}
@@ -13621,10 +13621,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox267.SelectedItem.ToString())
 				{
 						case "Quadrate":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+4, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+4, 0);
 							break;
 						case "Direction":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+4, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+4, 1);
 							break;
 				}
 				}
@@ -13637,7 +13637,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+5, (Int32)Single.Parse(textBox450.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+5, (Int32)Single.Parse(textBox450.Text));
 				}
 			}
 		}
@@ -13648,7 +13648,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+6, (Int32)Single.Parse(textBox451.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+6, (Int32)Single.Parse(textBox451.Text));
 				}
 			}
 		}
@@ -13662,10 +13662,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				switch (comboBox268.SelectedItem.ToString())
 				{
 						case "禁止":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+7, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+7, 0);
 							break;
 						case "使能":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+7, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+7, 1);
 							break;
 				}
 				}
@@ -13674,10 +13674,10 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 					switch (comboBox268.SelectedItem.ToString())
 				{
 						case "Disable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+7, 0);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+7, 0);
 							break;
 						case "Enable":
-							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1952*8+7, 1);
+							mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 61*256+7, 1);
 							break;
 				}
 				}
@@ -13690,7 +13690,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+0, (Int32)Single.Parse(textBox452.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 62*256+0, (Int32)Single.Parse(textBox452.Text));
 				}
 			}
 		}
@@ -13701,7 +13701,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+1, (Int32)(Single.Parse(textBox454.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 62*256+1, (Int32)(Single.Parse(textBox454.Text)*10));
 				}
 			}
 		}
@@ -13712,7 +13712,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+2, (Int32)(Single.Parse(textBox457.Text)*1000));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 62*256+2, (Int32)(Single.Parse(textBox457.Text)*1000));
 				}
 			}
 		}
@@ -13723,7 +13723,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+3, (Int32)(Single.Parse(textBox456.Text)*1000));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 62*256+3, (Int32)(Single.Parse(textBox456.Text)*1000));
 				}
 			}
 		}
@@ -13734,7 +13734,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+4, (Int32)(Single.Parse(textBox459.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 62*256+4, (Int32)(Single.Parse(textBox459.Text)*10));
 				}
 			}
 		}
@@ -13745,7 +13745,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 1984*8+5, (Int32)(Single.Parse(textBox455.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 62*256+5, (Int32)(Single.Parse(textBox455.Text)*10));
 				}
 			}
 		}
@@ -13756,7 +13756,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+0, (Int32)(Single.Parse(textBox460.Text)*100));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 63*256+0, (Int32)(Single.Parse(textBox460.Text)*100));
 				}
 			}
 		}
@@ -13767,7 +13767,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+1, (Int32)Single.Parse(textBox461.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 63*256+1, (Int32)Single.Parse(textBox461.Text));
 				}
 			}
 		}
@@ -13778,7 +13778,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+2, (Int32)(Single.Parse(textBox464.Text)*10));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 63*256+2, (Int32)(Single.Parse(textBox464.Text)*10));
 				}
 			}
 		}
@@ -13789,7 +13789,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+3, (Int32)Single.Parse(textBox463.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 63*256+3, (Int32)Single.Parse(textBox463.Text));
 				}
 			}
 		}
@@ -13800,7 +13800,7 @@ public partial class MainForm : System.Windows.Forms.Form, System.Windows.Forms.
 				ConfirmWrite();
 				if(ConfirmResult==1)
 				{
-				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 2016*8+4, (Int32)Single.Parse(textBox465.Text));
+				mComModbus.PreSetKeepReg(Int32.Parse(cboAddress.Text), 63*256+4, (Int32)Single.Parse(textBox465.Text));
 				}
 			}
 		}
