@@ -1,8 +1,4 @@
 using System.Collections.Generic;
-using System.Windows.Forms;
-using System.IO.Ports;
-using System.Media;
-using Microsoft.Office.Interop.Excel;
 
 
 /// <summary>
